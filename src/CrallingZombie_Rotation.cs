@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class CrallingZombie_Rotation : MonoBehaviour {
+
+	bool onlyonce;
+
+
+	void Start () {
+
+}
+
+	
+	// Update is called once per frame
+	void Update () {
+
+}
+
+/// <summary>
+/// The first test reads this object's own tag, not the other collider's; the turn happens only
+/// once.
+/// </summary>
+void OnCollisionEnter(Collision other)//If player in Range 
+{
+	//Callng Rotate 180 when colliding with Another Zombie
+	if(collider.gameObject.tag == "Zombie" || other.collider.gameObject.name == "Cralloing_Zombie_Body"){
+
+		
+		if(!onlyonce)
+		{
+			transform.rotation = Quaternion.Euler(0f,180f,0f);
+			onlyonce= true;
+		}
+		
+	}
+}
+
+}

@@ -1,0 +1,57 @@
+using UnityEngine;
+
+public class CreepingPowerupScript : MonoBehaviour {
+
+	public bool onlyonce=true;
+	void Start () {
+	
+	}
+	
+	/// <summary>
+	/// This checks the flags every frame: SpeedBulletFlag slows the agent to 0.5, StopFlag freezes
+	/// it, and neither flag restores 4.5.
+	/// </summary>
+	void Update () {
+		if (WeaponsScript.SpeedBulletFlag) {
+
+						GetComponent<UnityEngine.NavMeshAgent> ().speed = 0.5f;
+						animation["N_Attack_Creeper"].normalizedSpeed = 0.08f;
+						animation["N_Walk_Creeper"].normalizedSpeed = 0.6f;
+				}
+		if (!WeaponsScript.StopFlag && !WeaponsScript.SpeedBulletFlag) {
+						GetComponent<UnityEngine.NavMeshAgent> ().speed = 4.5f;
+						animation["N_Attack_Creeper"].normalizedSpeed = 1.3f;
+						animation["N_Walk_Creeper"].normalizedSpeed = 1f;
+				}
+				
+		if (WeaponsScript.StopFlag) {
+						animation.Stop();
+			
+						GetComponent<UnityEngine.NavMeshAgent> ().speed = 0f;
+			
+			if(onlyonce)
+				{
+						Invoke("Animationplay",10f);
+						onlyonce=false;
+				}
+			// Because it is reset here, another 10 s Animationplay is queued on every frame while
+			// StopFlag holds.
+			onlyonce=true;	
+				}
+		
+	}
+	
+	
+	void Animationplay()
+	{
+		animation.Play();
+	}
+	
+	void OnTriggerEnter(Collider other)
+	{
+		if (other.collider.tag=="Strike") {
+						Destroy (this.gameObject);
+				}
+		
+	}
+}

@@ -1,0 +1,60 @@
+using UnityEngine;
+
+public class EffectLocationTrigger : MonoBehaviour
+{
+    #region Local Variables
+
+    private EffectTrackerBehaviour _parentTracker;
+    public float _trackDuration;
+    public LayerMask _cullingMask;
+    public bool _destroySelfOnCollision = true;
+
+    #endregion
+
+    #region Methods
+
+    /// <summary>
+    /// A duration of -1 is passed to mean that none was given.
+    /// </summary>
+    public void Init(EffectTrackerBehaviour parentTracker)
+    {
+        Init(parentTracker, -1);
+    }
+
+    public void Init(EffectTrackerBehaviour parentTracker, float trackDuration)
+    {
+        _parentTracker = parentTracker;
+        _trackDuration = trackDuration;
+    }
+
+    /// <summary>
+    /// Layers outside _cullingMask are ignored before any point is recorded.
+    /// </summary>
+    private void OnCollision(Collision info)
+    {
+		if((info != null) && (0 == (_cullingMask.value & (1 << info.gameObject.layer))))
+		{
+			return;
+		}
+        if (_parentTracker)
+        {
+            // A positive duration uses the tracker's one-argument AddEmissionPoint; zero or
+            // negative values are passed through explicitly.
+            if (_trackDuration > 0f)
+            {
+                // Only the first contact point of the collision is recorded.
+                _parentTracker.AddEmissionPoint(info.contacts[0].point);
+            }
+            else
+            {
+                _parentTracker.AddEmissionPoint(info.contacts[0].point, _trackDuration);
+            }
+        }
+        if (_destroySelfOnCollision == true)
+        {
+            Destroy(gameObject);
+        }
+    }
+
+    #endregion
+}

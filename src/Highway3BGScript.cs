@@ -1,0 +1,47 @@
+using UnityEngine;
+
+public class Highway3BGScript : MonoBehaviour
+{
+	public GUIStyle Bg;
+	public GUIStyle Scene1;
+	public GUIStyle Scene2;
+	public GUIStyle Scene3;
+	public GUIStyle Back;
+	
+		
+	// Use this for initialization
+	void Start ()
+	{
+	}
+	
+	// Update is called once per frame
+	void Update ()
+	{
+	}
+	
+	void OnGUI ()
+	{
+		// Layout is authored at 1024x768; on 512x384 every rect halves.
+		GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3 (Screen.width/1024f, Screen.height/768f, 1));
+		GUI.Label(new Rect(0,0,1024,768), "",Bg);
+		
+		
+		if (GUI.Button (new Rect (400,200,206,64), "", Scene1)) {
+			// Build indices 10 to 12 must match the build settings scene order.
+			Application.LoadLevel (10);
+		}
+		
+		if (GUI.Button (new Rect (400,350,206,64), "", Scene2)) {
+			Application.LoadLevel (11);
+		}
+		
+		if (GUI.Button (new Rect (400,500,206,64), "", Scene3)) {
+			Application.LoadLevel (12);
+		}
+		
+		if (GUI.Button (new Rect (800,700,206,64), "", Back)) {
+			Application.LoadLevel (0);
+		}
+		
+	}
+}

@@ -1,0 +1,61 @@
+using UnityEngine;
+
+public class Male_ZombiePowerUpScript : MonoBehaviour {
+	public bool onlyonce=true;
+
+	void Start () {
+	
+	}
+	
+	/// <summary>
+	/// This checks the flags every frame: SpeedBulletFlag sets speed 0.5, neither flag sets 3, and
+	/// StopFlag sets 0.
+	/// </summary>
+	void Update () {
+		if (WeaponsScript.SpeedBulletFlag) {
+			
+						GetComponent<UnityEngine.NavMeshAgent> ().speed = 0.5f;
+						animation["N_Attack_RunningZombie"].normalizedSpeed = 0.08f;
+						animation["N_Run_RunningZombie"].normalizedSpeed = 0.6f;
+				}
+		if (!WeaponsScript.StopFlag && !WeaponsScript.SpeedBulletFlag) {
+			
+						GetComponent<UnityEngine.NavMeshAgent> ().speed = 3f;
+						animation["N_Attack_RunningZombie"].normalizedSpeed = 0.5f;
+						animation["N_Run_RunningZombie"].normalizedSpeed = 1f;
+				}
+		
+		if (WeaponsScript.StopFlag) {
+			
+						animation.Stop();
+						GetComponent<UnityEngine.NavMeshAgent> ().speed = 0f;
+			
+			if(onlyonce)
+				{
+						Invoke("Animationplay",10f);
+						onlyonce=false;
+				}	
+			// Because it is reset here, another 10 s Animationplay is queued on every frame while
+			// StopFlag holds.
+			onlyonce=true;	
+			
+				}
+		
+		
+	}
+	
+	
+	void Animationplay()
+	{
+		animation.Play();
+	}
+	
+	void OnTriggerEnter(Collider other)
+	{
+		if (other.collider.tag=="Strike") {
+		
+						Destroy (this.gameObject);
+				}
+		
+	}
+}
