@@ -2,6 +2,56 @@ using UnityEngine;
 
 public partial class CameraDrag : MonoBehaviour
 {
+    // Screen state of the map, and the store's popups and selected card (SwipeSettingGUI reads them).
+    public static GameState_MAP_LastStand enumMAPObject;
+    public static int Store_Gun_POP_Counter;
+    public static int Store_Gun_Purchase_POP_Counter;
+    public static int whichGunselectedSTORECouter;
+    public static int LoadingTexture_Counter;
+    public static float XP_BAR_Texture;
+    // The splash and its advert come once per session.
+    public static int SplashScreenTexture;
+
+    public GUIStyle missionTextGUIStyle;
+    public GUIStyle startButton;
+    public GUIStyle settingButton;
+    public GUIStyle storeButton;
+    public GUIStyle mapButton;
+    public GUIStyle creditButton;
+    public GUIStyle freeGoldTexture;
+    public GUIStyle Store_CurrencyButton;
+    public GUIStyle Store_GrenadeButton;
+    public GUIStyle Store_GunButton;
+    public GUIStyle Store_gunSelectionButton;
+    public GUIStyle buyButton;
+    public GUIStyle onButton;
+    public GUIStyle offButton;
+    public GUIStyle cancleButton;
+    public GUIStyle confirmButton;
+    public GUIStyle freeGold;
+
+    public AudioClip Button_Click_Sound;
+    public Texture2D MONEYTEXTURE;
+    public Texture2D fadeTexture;
+    public GameObject StoreGuns;
+    public GameObject Store_Gun;
+    public GameObject levelSelection;
+
+    private Vector3 hit_position;
+    private Vector3 current_position;
+    private Vector3 camera_position;
+
+    private bool backkeypress1;
+    private bool StoreGuns_SelectOnly_Once;
+    private bool StoreCurrency_SelectOnly_Once;
+    private bool isScroll;
+    private int Game_Quit_POP_Counter;
+    private int LoadiongCounter;
+    private int drawDepth = -1000;
+    private int fadeDir = -1;
+    public float alpha1 = 1f;
+    public float fadeSpeed = 0.2f;
+    public float Ypos1;
     /// <summary>
     /// Restores the starting round state: counters to zero, full ammunition per weapon, 18 trucks,
     /// health 100.

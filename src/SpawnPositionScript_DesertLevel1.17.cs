@@ -19,55 +19,7 @@ using System.Linq;
 /// wave coroutine shares the pool, num and spawnNum_WalkZombie, so running two at once interleaves
 /// their draws.
 /// </summary>
-public class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
-
-	/// <summary>
-	/// Must hold at least four points, because the branches index up to [3]. Some entries reuse a
-	/// point with a different prefab.
-	/// </summary>
-	public Transform[] spawnPoints_ShortRange;
-	/// <summary>
-	/// Must hold at least four prefabs, because the branches index up to [3]. The same prefab can
-	/// appear under several pool entries.
-	/// </summary>
-	public GameObject[] enemyPrefabs_ShortRange;
-		
-	//COUNT REMAINING ENEMIES
-	public static int enemyCounter = 0;
-	//SPAWN POINT OFFSET RANGES:
-	public int spawnXOffsetMin = 0;
-	/// <summary>
-	/// UnityEngine.Random.Range with int arguments excludes the max, so a range of 3..6 yields 3, 4
-	/// or 5. When min equals max it returns min, so the all-zero defaults give no offset.
-	/// </summary>
-	public int spawnXOffsetMax = 0;
-	public int spawnZOffsetMin = 0;
-	public int spawnZOffsetMax = 0;
-	
-	
-	/// <summary>
-	/// Set true when a wave starts and false once its last enemy has been placed.
-	/// </summary>
-	bool isSpawning = false;
-	
-	
-	
-	/// <summary>
-	/// Each wave coroutine overwrites this with its own enemy count before its loop starts.
-	/// </summary>
-	int spawnNum_WalkZombie = 0;
-	
-	/// <summary>
-	/// Pool of boxed ints. A wave draws entries without replacement and refills the pool after its
-	/// last spawn, which seeds whatever wave runs next. Entries must be ints, or the (int) unboxing
-	/// cast throws InvalidCastException.
-	/// </summary>
-	public  ArrayList SpawanPoint = new ArrayList();
-	/// <summary>
-	/// Holds the most recent draw. It is written by every wave, so it only reflects the latest
-	/// step.
-	/// </summary>
-	public int num;
+public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 	
 	/* Launch Site */
 

@@ -7,47 +7,8 @@ using System.Collections.Generic;
 /// the pool at its end. The refill sizes only line up with the next wave's draw count when the
 /// waves run one at a time in the order 1, 2, 3.
 /// </summary>
-public class SpawnPositionScript_DesertLevel1 : MonoBehaviour
+public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 {
-    /// <summary>
-    /// The waves index this array at fixed positions. Wave1 uses index 4, so it needs at least five
-    /// entries; the other waves use up to index 3.
-    /// </summary>
-    public Transform[] spawnPoints_ShortRange;
-    /// <summary>
-    /// Wave1 uses index 5, so this array needs at least six entries. The other waves use up to
-    /// index 4.
-    /// </summary>
-    public GameObject[] enemyPrefabs_ShortRange;
-    /// <summary>
-    /// This field is static, so every instance shares one counter. Nothing in this class resets it.
-    /// </summary>
-    public static int enemyCounter;
-
-    /// <summary>
-    /// The offsets are ints drawn with the maximum excluded. Min 0 and max 3 give 0, 1 or 2, and
-    /// equal min and max always give min.
-    /// </summary>
-    public int spawnXOffsetMin;
-    public int spawnXOffsetMax;
-
-    public int spawnZOffsetMin;
-    public int spawnZOffsetMax;
-
-	/// <summary>
-	/// This is true from a wave's start until its last spawn's wait has finished.
-	/// </summary>
-	private bool isSpawning;
-    private int spawnNum_WalkZombie;
-    /// <summary>
-    /// This is the pool of slot numbers the waves draw from and refill. It is never created in this
-    /// class, so it must be assigned before a wave starts.
-    /// </summary>
-    public ArrayList SpawanPoint;
-    /// <summary>
-    /// This holds the last slot drawn and is overwritten on every draw.
-    /// </summary>
-    public int num;
 
 
     /// <summary>

@@ -7,48 +7,8 @@ using System.Collections.Generic;
 /// prefab and spawn point. SpawnZombies_Level14_Wave3 reads spawnPoints_ShortRange[3], so that
 /// array needs at least four entries.
 /// </summary>
-public class SpawnPositionScript_DesertLevel1 : MonoBehaviour
+public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 {
-	// - ShortRange - - - - - - - - - - - - - - - - - -
-		public Transform[] spawnPoints_ShortRange;
-		/// <summary>
-		/// Indices up to 3 are read, so at least four prefabs must be assigned.
-		/// </summary>
-		public GameObject[] enemyPrefabs_ShortRange;
-		/// <summary>
-		/// Static, so every instance of this class shares one count. It is raised only after the
-		/// four-second wait, so it trails the spawn it belongs to by that long.
-		/// </summary>
-		public static int enemyCounter;
-	// - ShortRange - - - - - - - - - - - - - - - - - -
-
-	// xOffset //
-	public int spawnXOffsetMin;
-	/// <summary>
-	/// Random.Range with ints excludes the max, so the offset falls in min..max-1. With min -3 and
-	/// max 4 it is -3 to 3, and equal bounds always give min. The same holds for the Z pair.
-	/// </summary>
-	public int spawnXOffsetMax;
-
-	// zOffset //
-	public int spawnZOffsetMin;
-	public int spawnZOffsetMax;
-
-	// private bool!
-	private bool isSpawning;
-
-	private int spawnNum_WalkZombie;
-
-	/// <summary>
-	/// Holds boxed ints, and each drawn entry is cast back to int, so an entry of any other type
-	/// throws. Before a wave starts it must hold enough slot values for every enemy the wave
-	/// spawns. On an empty list, Random.Range(0, 0) returns 0 and the indexer throws.
-	/// </summary>
-	public ArrayList  SpawanPoint;
-	/// <summary>
-	/// The slot drawn on the current pass, overwritten on every draw.
-	/// </summary>
-	public int num;
 
 	/// <summary>
 	/// Spawns eight enemies from slots 1 to 8. The loop counter moves only when a branch matches. A

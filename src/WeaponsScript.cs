@@ -1,4 +1,5 @@
 using UnityEngine;
+using P31;
 
 /// <summary>
 /// Mission controller for the Last Stand scenes. One instance drives touch and button firing,
