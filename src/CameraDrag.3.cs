@@ -1193,7 +1193,7 @@ public partial class CameraDrag : MonoBehaviour {
 			GameObject.Find("Circle_11").GetComponent<MeshRenderer>().enabled = true;
 			GameObject.Find("RedCircle_11").GetComponent<MeshRenderer>().enabled = true;
 		}else{
-			GameObject.Find("Mission_13").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/13_gray") as Texture2D;;
+			GameObject.Find("Mission_11").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/11_gray") as Texture2D;;
 		}
 		
 		if (PlayerPrefs.GetInt("LEVEL_SELECTION") >= 12) {
@@ -1203,7 +1203,7 @@ public partial class CameraDrag : MonoBehaviour {
 			GameObject.Find("Circle_12").GetComponent<MeshRenderer>().enabled = true;
 			GameObject.Find("RedCircle_12").GetComponent<MeshRenderer>().enabled = true;
 		}else{
-			GameObject.Find("Mission_14").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/14_gray") as Texture2D;;
+			GameObject.Find("Mission_12").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/12_gray") as Texture2D;;
 		}
 		
 		if (PlayerPrefs.GetInt("LEVEL_SELECTION") >= 13) {
@@ -1213,7 +1213,7 @@ public partial class CameraDrag : MonoBehaviour {
 			GameObject.Find("Circle_13").GetComponent<MeshRenderer>().enabled = true;
 			GameObject.Find("RedCircle_13").GetComponent<MeshRenderer>().enabled = true;
 		}else{
-			GameObject.Find("Mission_15").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/15_gray") as Texture2D;;
+			GameObject.Find("Mission_13").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/13_gray") as Texture2D;;
 		}
 		
 		if (PlayerPrefs.GetInt("LEVEL_SELECTION") >= 14) {
@@ -1223,7 +1223,7 @@ public partial class CameraDrag : MonoBehaviour {
 			GameObject.Find("Circle_14").GetComponent<MeshRenderer>().enabled = true;
 			GameObject.Find("RedCircle_14").GetComponent<MeshRenderer>().enabled = true;
 		}else{
-			GameObject.Find("Mission_16").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/16_gray") as Texture2D;;
+			GameObject.Find("Mission_14").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/14_gray") as Texture2D;;
 		}
 		
 		if (PlayerPrefs.GetInt("LEVEL_SELECTION") >= 15) {
@@ -1233,7 +1233,7 @@ public partial class CameraDrag : MonoBehaviour {
 			GameObject.Find("Circle_15").GetComponent<MeshRenderer>().enabled = true;
 			GameObject.Find("RedCircle_15").GetComponent<MeshRenderer>().enabled = true;
 		}else{
-			GameObject.Find("Mission_17").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/17_gray") as Texture2D;;
+			GameObject.Find("Mission_15").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/15_gray") as Texture2D;;
 		}
 		
 		if (PlayerPrefs.GetInt("LEVEL_SELECTION") >= 16) {
@@ -1243,7 +1243,7 @@ public partial class CameraDrag : MonoBehaviour {
 			GameObject.Find("Circle_16").GetComponent<MeshRenderer>().enabled = true;
 			GameObject.Find("RedCircle_16").GetComponent<MeshRenderer>().enabled = true;
 		}else{
-			GameObject.Find("Mission_18").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/18_gray") as Texture2D;;
+			GameObject.Find("Mission_16").renderer.material.mainTexture = Resources.Load("Textures/LastStand_MapGUI/LEVEL_NUMBER_TEXTURE/16_gray") as Texture2D;;
 		}
 		
 		if (PlayerPrefs.GetInt("LEVEL_SELECTION") >= 17) {

@@ -52,6 +52,57 @@ public partial class CameraDrag : MonoBehaviour
     public float alpha1 = 1f;
     public float fadeSpeed = 0.2f;
     public float Ypos1;
+
+    void Start()
+    {
+        Check_Level_Status();
+        RESETVALUVES();
+        // The store's first visit creates its cards, and the credits start below the screen.
+        StoreGuns_SelectOnly_Once = true;
+        StoreCurrency_SelectOnly_Once = true;
+        Ypos1 = 160f;
+        // A fresh install has no settings yet: sound, music and notifications start on.
+        foreach (string key in new string[] { "IngameSoundon", "BGSoundon", "IngameNotification" })
+            if (!PlayerPrefs.HasKey(key))
+                PlayerPrefs.SetInt(key, 1);
+    }
+
+    void Update()
+    {
+        if (Input.GetKeyDown(KeyCode.Escape) || Application.isEditor && Input.GetKeyDown(KeyCode.LeftArrow))
+            backkeypress1 = true;
+        if (Input.GetMouseButtonDown(0))
+        {
+            hit_position = Input.mousePosition;
+            camera_position = transform.position;
+        }
+        if (Input.GetMouseButton(0))
+        {
+            current_position = Input.mousePosition;
+            LeftMouseDrag();
+        }
+        Vector2 moved = Input.mousePosition - hit_position;
+        if (Input.GetMouseButtonUp(0) && moved.sqrMagnitude < 25f && enumMAPObject == GameState_MAP_LastStand.MAP_LASTSTAND_UI)
+            SelectMission();
+    }
+
+    /// <summary>
+    /// A click on a mission marker that is unlocked (mission 1, or up to LEVEL_SELECTION) opens
+    /// that mission's briefing.
+    /// </summary>
+    void SelectMission()
+    {
+        RaycastHit hit;
+        int mission;
+        if (!Physics.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out hit, 1000f)
+            || !hit.collider.name.StartsWith("Mission_") || !int.TryParse(hit.collider.name.Substring(8), out mission))
+            return;
+        if (mission == 1 || mission <= PlayerPrefs.GetInt("LEVEL_SELECTION"))
+        {
+            SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter = mission;
+            enumMAPObject = GameState_MAP_LastStand.START_MISSION;
+        }
+    }
     /// <summary>
     /// Restores the starting round state: counters to zero, full ammunition per weapon, 18 trucks,
     /// health 100.

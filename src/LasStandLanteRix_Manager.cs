@@ -79,29 +79,29 @@ public class LasStandLanteRix_Manager : MonoBehaviour,PelvenorDelegate {
 		Debug.Log("PJPollNotAvailable " + status);
 	}
 
-	public void PJPollIsReady(List<PJPoll> polls)
+	public void PJPollIsReady(List<PollRequest> polls)
 	{
 		Debug.Log("PollIsReady");
-		foreach (PJPoll poll in polls)
+		foreach (PollRequest poll in polls)
 		{
 			Debug.Log(poll.PollId);
 		}
 		isPollReadyToshow = true;
 	}
 
-	public void PJPollWillShow(PJPoll poll)
+	public void PJPollWillShow(PollRequest poll)
 	{
 		Debug.Log("PollWillShow");
 		isPollSkipped = false;
 	}
 
-	public void PJPollDidShow(PJPoll poll)
+	public void PJPollDidShow(PollRequest poll)
 	{
 		Debug.Log("PollDidShow");
 		isPollSkipped = false;
 	}
 
-	public void PJPollWillDismiss(PJPoll poll)
+	public void PJPollWillDismiss(PollRequest poll)
 	{
 		Debug.Log("PollWillDismiss");
 	}
@@ -110,7 +110,7 @@ public class LasStandLanteRix_Manager : MonoBehaviour,PelvenorDelegate {
 	/// The next poll is requested before the reward is handled, and readiness is cleared until it
 	/// arrives.
 	/// </summary>
-	public void PJPollDidDismiss(PJPoll poll)
+	public void PJPollDidDismiss(PollRequest poll)
 	{
 		isPollReadyToshow = false;
 		Pelvenor.AutoShowPoll = false;
@@ -134,13 +134,13 @@ public class LasStandLanteRix_Manager : MonoBehaviour,PelvenorDelegate {
 	// This runs whether or not the poll was skipped.
 	WeaponsScript.enumINGameObject = WeaponsScript.GameState_INGame_LastStand.NEXT_MISSION;
 	}
-	public void PJPollDidResponded(PJPoll poll)
+	public void PJPollDidResponded(PollRequest poll)
 	{
 		Debug.Log("PollDidResponded: " + poll.PollId);
 		Debug.Log("callbackresponse: " + poll.Response);
 	}
 	
-	public void PJPollDidSkipped(PJPoll poll)
+	public void PJPollDidSkipped(PollRequest poll)
 	{
 		isPollSkipped = true;
 		Debug.Log("PollDidSkipped");

@@ -9,7 +9,7 @@ public class PelvenorPolls {
 	private int status;
 	private string message;
 	private int count;
-	private List<Poll> polls = new List<Poll>();
+	private List<PollRequest> polls = new List<PollRequest>();
 	private bool portraitRendered;
 	private bool landscapeRendered;
 	
@@ -31,9 +31,9 @@ public class PelvenorPolls {
 		    	 for (int i = 0; i < temp_polls.Count; i++)
 		     	{
 				
-				// Each entry must be a Dictionary<string, object> for Poll to read it.
+				// Each entry must be a Dictionary<string, object> for PollRequest to read it.
 				Dictionary<string, System.Object> temp_dict = temp_polls[i] as Dictionary<string, System.Object>;
-				Poll temp_poll = new Poll(temp_dict);
+				PollRequest temp_poll = new PollRequest(temp_dict);
 				polls.Add(temp_poll);
 		    	}
 		}
@@ -87,7 +87,7 @@ public class PelvenorPolls {
 			}
 		}
 
-		public virtual List<Poll> Polls
+		public virtual List<PollRequest> Polls
 		{
 			get
 			{

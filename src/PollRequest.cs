@@ -49,6 +49,7 @@ public class PollRequest
 	private string prerequisiteType;
 	private string priority;
 	private bool randomOrder;
+	private string response;
 	private string sendDate;
 	private string session;
 	private string sessionEnd;
@@ -495,6 +496,18 @@ public class PollRequest
 		}
 		set {
 			randomOrder = value;
+		}
+	}
+
+	/// <summary>
+	/// Not part of the reply: null until the player answers, then the answer given.
+	/// </summary>
+	public virtual string Response {
+		get {
+			return response;
+		}
+		set {
+			response = value;
 		}
 	}
 

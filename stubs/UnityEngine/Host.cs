@@ -44,7 +44,7 @@ namespace UnityEngine
 		/// <summary>Starts a new scene: no objects, time 0, the settings applied, PlayerPrefs read from PrefsFile.</summary>
 		public static void Reset()
 		{
-			foreach (GameObject go in scene.ToArray()) go.destroyed = true;
+			foreach (GameObject go in scene.ToArray()) { foreach (Component c in go.components) c.destroyed = true; go.destroyed = true; }
 			scene.Clear();
 			pendingAwake.Clear();
 			destroyQueue.Clear();
