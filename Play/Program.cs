@@ -57,15 +57,20 @@ static class Program
 			Host.Reset();
 			foreach (string p in prefabs) Build(p, true);
 			foreach (string o in objects) Build(o, false);
-			foreach (string s in sets) Set(s);
+			foreach (string s in sets) if (SetFrame(s) <= 1) Set(s);
 			foreach (KeyValuePair<string, string> input in inputs) Schedule(input.Key, input.Value);
+			// A set with @F (F > 1) is made at the start of frame F, before that frame's scripts run.
+			while (Host.Frame < frames && !Host.Stopped)
+			{
+				foreach (string s in sets) if (SetFrame(s) > 1 && SetFrame(s) == Host.Frame + 1) Set(s);
+				Host.Step();
+			}
 		}
 		catch (Exception e) when (e is ArgumentException || e is FormatException || e is OverflowException)
 		{
 			Console.Error.WriteLine("play: " + e.Message);
 			return 2;
 		}
-		Host.Run(frames);
 		if (!Host.Stopped) Console.WriteLine("[" + Host.Frame + "] end after " + Host.Frame + " frames");
 		return 0;
 	}
@@ -104,10 +109,19 @@ static class Program
 		return new Vector3(n[0], n[1], n.Length > 2 ? n[2] : 0f);
 	}
 
-	/// <summary>Object.Component.field=value: a number, text, true/false, x,y,z, an enum name, or the
+	/// <summary>The F of a set ending in @F (digits only), else 0.</summary>
+	static int SetFrame(string spec)
+	{
+		int at = spec.LastIndexOf('@');
+		int frame;
+		return at > spec.IndexOf('=') && int.TryParse(spec.Substring(at + 1), NumberStyles.None, Inv, out frame) ? frame : 0;
+	}
+
+	/// <summary>Object.Component.field=value[@F]: a number, text, true/false, x,y,z, an enum name, or the
 	/// name of an object (a list of names, comma-separated, for an array).</summary>
 	static void Set(string spec)
 	{
+		if (SetFrame(spec) > 0) spec = spec.Substring(0, spec.LastIndexOf('@'));
 		int eq = spec.IndexOf('=');
 		if (eq < 0) throw new ArgumentException("--set needs Object.Component.field=value");
 		string path = spec.Substring(0, eq), value = spec.Substring(eq + 1);
