@@ -104,8 +104,8 @@ static class Program
 		return new Vector3(n[0], n[1], n.Length > 2 ? n[2] : 0f);
 	}
 
-	/// <summary>Object.Component.field=value: a number, text, true/false, x,y,z, an enum name, or the
-	/// name of an object (a list of names, comma-separated, for an array).</summary>
+	/// <summary>Object.Component.field=value: a number, text, true/false, x,y,z, an enum name, a layer
+	/// mask, the name of an object, or of a placeholder asset (a list of names, comma-separated, for an array).</summary>
 	static void Set(string spec)
 	{
 		int eq = spec.IndexOf('=');
@@ -146,6 +146,8 @@ static class Program
 			if (c == null) throw new ArgumentException(value + " has no " + type.Name);
 			return c;
 		}
+		if (typeof(UnityEngine.Object).IsAssignableFrom(type)) return Resources.Load(value, type);
+		if (type == typeof(LayerMask)) return (LayerMask)int.Parse(value, Inv);
 		if (type == typeof(string)) return value;
 		if (type == typeof(bool)) return bool.Parse(value);
 		if (type == typeof(int)) return int.Parse(value, Inv);

@@ -30,7 +30,7 @@ public class EffectLocationTrigger : MonoBehaviour
     /// <summary>
     /// Layers outside _cullingMask are ignored before any point is recorded.
     /// </summary>
-    private void OnCollision(Collision info)
+    private void OnCollisionEnter(Collision info)
     {
 		if((info != null) && (0 == (_cullingMask.value & (1 << info.gameObject.layer))))
 		{

@@ -70,6 +70,7 @@ public class EffectProjectileBehaviour : MonoBehaviour
     /// <param name="direction">emitter direction</param>
     public void StartEffect(Vector3 direction)
     {
+        _effectDirection = direction;
         StartCoroutine(ActionEffect());
     }
 
