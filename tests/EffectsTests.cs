@@ -253,4 +253,116 @@ public class EffectsTests : SceneTest
 		Assert.NotNull(Host.FindAny("Rubble(Clone)"));
 		Assert.Null(Get<Rigidbody>("Meteor(Clone)"));
 	}
+
+	[Fact]
+	public void ExplosionBurstsOnStartAndGoesWhenItsParticlesDie()
+	{
+		BuildDemo();
+		ParticleEmitter rubble = Get<ParticleEmitter>("Rubble");
+		rubble.minEmission = 10;
+		rubble.maxEmission = 20;
+		rubble.minEnergy = rubble.maxEnergy = 0.5f;
+		GameObject burst = ((Transform)UnityEngine.Object.Instantiate(rubble.transform, Vector3.zero, Quaternion.identity)).gameObject;
+		Host.Step();
+		Assert.InRange(burst.particleEmitter.particleCount, 10, 19);
+		Host.Run(20);
+		Assert.Null(Host.FindAny("Rubble(Clone)"));
+	}
+
+	[Fact]
+	public void ExplosionBitsSetTheirTrackerBurningWhereTheRaysHit()
+	{
+		BuildDemo();
+		Host.Run(2);
+		EffectManager.Instance._globalEffectLOD = Effect.EFFECT_LOD.HIGH;
+		GameObject bits = ((Transform)UnityEngine.Object.Instantiate(Get<Transform>("Bits"), Vector3.zero, Quaternion.identity)).gameObject;
+		Host.Run(3);
+		Assert.Equal(4, ((System.Collections.IList)Read(bits.GetComponent<EffectTrackerBehaviour>(), "_emitterPositions")).Count);
+		Assert.True(Get<ParticleEmitter>("Bits(Clone)/Flame(Clone)").particleCount > 0);
+		Host.Run(40);
+		Assert.Null(Host.FindAny("Bits(Clone)"));
+		Assert.Null(Host.FindAny("Flame(Clone)").transform.parent);
+	}
+
+	[Fact]
+	public void InstantInstantiatorSpawnsTheListOfItsLodAndGoes()
+	{
+		BuildDemo();
+		EffectInstantInstantiator spawner = Make<EffectInstantInstantiator>("Spawner");
+		spawner._lowLODEffects = Of<Transform>("Flame");
+		spawner._mediumLODEffects = Of<Transform>("Rubble", "Flame");
+		Host.Step();
+		spawner.Init(Effect.EFFECT_LOD.MEDIUM);
+		Host.Step();
+		Assert.NotNull(Host.FindAny("Rubble(Clone)"));
+		Assert.Null(Host.FindAny("Flame(Clone)").transform.parent);
+		Assert.Null(Host.FindAny("Spawner"));
+	}
+
+	[Theory]
+	[InlineData(1 << 8, 1)]
+	[InlineData(1, 0)]
+	public void LocationTriggerGivesItsTrackerAPointWhereItLandsOnItsLayers(int mask, int points)
+	{
+		BuildDemo();
+		Host.FindAny("Ground").layer = 8;
+		EffectTrackerBehaviour trail = Make<EffectTrackerBehaviour>("Trail");
+		trail._lowLODEffects = Of<ParticleEmitter>("Flame");
+		trail._emissionDuration = 5;
+		EffectLocationTrigger drop = Host.Create("Drop", typeof(EffectLocationTrigger), typeof(Rigidbody), typeof(SphereCollider)).GetComponent<EffectLocationTrigger>();
+		drop.transform.position = new Vector3(2, 1, 2);
+		drop._cullingMask = mask;
+		drop.Init(trail, 0.5f);
+		Host.Run(20);
+		System.Collections.IList landed = (System.Collections.IList)Read(trail, "_emitterPositions");
+		Assert.Equal(points, landed.Count);
+		Assert.Equal(points == 0, Host.FindAny("Drop") != null);
+		if (points > 0) Assert.Equal(new Vector3(2, 0, 2), ((KeyValuePair<Vector3, float>)landed[0]).Key);
+	}
+
+	[Fact]
+	public void NcDontActiveRemovesItsObjectOnWaking()
+	{
+		Make<NcDontActive>("Ghost");
+		Host.Step();
+		Assert.Null(Host.FindAny("Ghost"));
+	}
+
+	[Theory]
+	[InlineData(true, 1.5f)]
+	[InlineData(false, 3f)]
+	public void NcDetachObjectPassesRuntimeSpeedChangesToItsLinkedObject(bool runtime, float energy)
+	{
+		GameObject linked = Host.Create("Sparks", typeof(ParticleEmitter));
+		NcDetachObject.Create(Host.Create("Effect"), linked);
+		Host.Step();
+		Get<NcDetachObject>("Effect").OnUpdateEffectSpeed(2f, runtime);
+		Assert.Equal(energy, linked.particleEmitter.maxEnergy);
+	}
+
+	[Fact]
+	public void SpriteGuiStepsThroughTheSheetAndStopsOnItsLastCell()
+	{
+		SpriteGUI sprite = Make<SpriteGUI>("Loading");
+		sprite.colCount = 4;
+		sprite.rowCount = 2;
+		Host.Run(11);
+		Assert.Equal(new Rect(-1284, 0, 1712, 856), Host.Draws.Single().Screen);
+		Host.Run(30);
+		Assert.Equal(7, sprite.index);
+		Assert.Equal(new Rect(-1284, -428, 1712, 856), Host.Draws.Single().Screen);
+	}
+
+	[Fact]
+	public void ShootMuzzleSpawnsTheFlashAtTheMuzzlePoint()
+	{
+		Host.CreatePrefab("Flash", typeof(ParticleEmitter));
+		ShootMuzzle gun = Make<ShootMuzzle>("Gun");
+		gun.MuzzlePoint = Host.Create("Gun/Muzzle");
+		gun.transform.position = new Vector3(1, 2, 3);
+		gun.MuzzleFire = Host.FindAny("Flash");
+		Host.Step();
+		Assert.Equal("Flash(Clone)", gun.MuzzleFire1.name);
+		Assert.Equal(new Vector3(1, 2, 3), gun.MuzzleFire1.transform.position);
+	}
 }
