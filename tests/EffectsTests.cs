@@ -8,19 +8,11 @@ using Xunit;
 /// <summary>The effects demo scene (jobs F3, F4), built as Play/effects.args builds it.</summary>
 public class EffectsTests : SceneTest
 {
+	public override void Dispose() { Host.ClipLength = 1f; }
+
 	// ---- the scene ----
 
 	static T Get<T>(string name) where T : Component { return Host.FindAny(name).GetComponent<T>(); }
-
-	static void Set(Component c, string field, object value)
-	{
-		for (Type t = c.GetType(); t != null; t = t.BaseType)
-		{
-			FieldInfo f = t.GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-			if (f != null) { f.SetValue(c, value); return; }
-		}
-		throw new ArgumentException(field);
-	}
 
 	static object Read(Component c, string field)
 	{
@@ -233,14 +225,12 @@ public class EffectsTests : SceneTest
 		Assert.Equal(1f, roar.volume);
 	}
 
-	public override void Dispose() { Host.ClipLength = 1f; }
-
 	// ---- F4: the building blocks ----
 
 	[Theory]
 	[InlineData(false)]
 	[InlineData(true)]
-	public void ImpactorThatHitsNothingItMaskInBurstsAtItsTimeout(bool groundOnCulledLayer)
+	public void ImpactorThatHitsNothingOnItsLayersBurstsAtItsTimeout(bool groundOnCulledLayer)
 	{
 		BuildDemo();
 		if (groundOnCulledLayer) Get<EffectImpactInstantiator>("Meteor")._cullingMask = 1 << 8;
