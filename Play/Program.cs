@@ -117,8 +117,8 @@ static class Program
 		return at > spec.IndexOf('=') && int.TryParse(spec.Substring(at + 1), NumberStyles.None, Inv, out frame) ? frame : 0;
 	}
 
-	/// <summary>Object.Component.field=value[@F]: a number, text, true/false, x,y,z, an enum name, or the
-	/// name of an object (a list of names, comma-separated, for an array).</summary>
+	/// <summary>Object.Component.field=value[@F]: a number, text, true/false, x,y,z, an enum name, a layer
+	/// mask, the name of an object, or of a placeholder asset (a list of names, comma-separated, for an array).</summary>
 	static void Set(string spec)
 	{
 		if (SetFrame(spec) > 0) spec = spec.Substring(0, spec.LastIndexOf('@'));
@@ -160,6 +160,8 @@ static class Program
 			if (c == null) throw new ArgumentException(value + " has no " + type.Name);
 			return c;
 		}
+		if (typeof(UnityEngine.Object).IsAssignableFrom(type)) return Resources.Load(value, type);
+		if (type == typeof(LayerMask)) return (LayerMask)int.Parse(value, Inv);
 		if (type == typeof(string)) return value;
 		if (type == typeof(bool)) return bool.Parse(value);
 		if (type == typeof(int)) return int.Parse(value, Inv);
