@@ -104,8 +104,9 @@ static class Program
 		return new Vector3(n[0], n[1], n.Length > 2 ? n[2] : 0f);
 	}
 
-	/// <summary>Object.Component.field=value: a number, text, true/false, x,y,z, an enum name, or the
-	/// name of an object (a list of names, comma-separated, for an array).</summary>
+	/// <summary>Object.Component.field=value: a number, text, true/false, x,y,z, a rect x,y,w,h, an enum
+	/// name, an asset's name (a blank clip, texture... of that name), or the name of an object (a list of
+	/// names, comma-separated, for an array).</summary>
 	static void Set(string spec)
 	{
 		int eq = spec.IndexOf('=');
@@ -146,11 +147,13 @@ static class Program
 			if (c == null) throw new ArgumentException(value + " has no " + type.Name);
 			return c;
 		}
+		if (typeof(UnityEngine.Object).IsAssignableFrom(type)) return Resources.Load(value, type);
 		if (type == typeof(string)) return value;
 		if (type == typeof(bool)) return bool.Parse(value);
 		if (type == typeof(int)) return int.Parse(value, Inv);
 		if (type == typeof(float)) return float.Parse(value, Inv);
 		if (type == typeof(Vector3)) return ParseVector(value);
+		if (type == typeof(Rect)) { float[] r = value.Split(',').Select(x => float.Parse(x, Inv)).ToArray(); return new Rect(r[0], r[1], r[2], r[3]); }
 		if (type.IsEnum) return Enum.Parse(type, value);
 		throw new ArgumentException("can't set a " + type.Name + " from the command line");
 	}

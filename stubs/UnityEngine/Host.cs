@@ -41,11 +41,12 @@ namespace UnityEngine
 		static List<string> lastDraws = new List<string>();
 		static string pendingLevel;
 
-		/// <summary>Starts a new scene: no objects, time 0, the settings applied, PlayerPrefs read from PrefsFile.</summary>
+		/// <summary>Starts a new scene: no objects or prefabs, time 0, the settings applied, PlayerPrefs read from PrefsFile.</summary>
 		public static void Reset()
 		{
 			foreach (GameObject go in scene.ToArray()) { foreach (Component c in go.components) c.destroyed = true; go.destroyed = true; }
 			scene.Clear();
+			allObjects.Clear();
 			pendingAwake.Clear();
 			destroyQueue.Clear();
 			scheduled.Clear();
