@@ -577,10 +577,8 @@ namespace UnityEngine
 			GameObject clone = CloneTree(source, null, map);
 			foreach (KeyValuePair<object, object> pair in new List<KeyValuePair<object, object>>(map))
 				if (pair.Value is Component && !(pair.Value is Transform)) Remap(pair.Value, map);
-			clone.name = source.name + "(Clone)";
 			clone.transform.position = position;
 			clone.transform.rotation = rotation;
-			if (inFrame) Print("created " + clone.name);
 			foreach (MonoBehaviour mb in clone.GetComponentsInChildren<MonoBehaviour>(true))
 				if (inFrame) Wake(mb); else pendingAwake.Add(mb);
 			return original is GameObject ? (Object)clone : (Object)map[original];
@@ -588,7 +586,7 @@ namespace UnityEngine
 
 		static GameObject CloneTree(GameObject source, Transform parent, Dictionary<object, object> map)
 		{
-			GameObject clone = new GameObject(source.name, true);
+			GameObject clone = new GameObject(parent == null ? source.name + "(Clone)" : source.name, true);
 			map[source] = clone;
 			map[source.transform] = clone.transform;
 			clone.tag = source.tag;
