@@ -117,8 +117,8 @@ static class Program
 		return at > spec.IndexOf('=') && int.TryParse(spec.Substring(at + 1), NumberStyles.None, Inv, out frame) ? frame : 0;
 	}
 
-	/// <summary>Object.Component.field=value[@F]: a number, text, true/false, x,y,z, an enum name, a layer
-	/// mask, the name of an object, or of a placeholder asset (a list of names, comma-separated, for an array).</summary>
+	/// <summary>Object.Component.field=value[@F]: a number, text, true/false, x,y,z, a rect x,y,w,h, an enum name,
+	/// a layer mask, the name of an object, or of a placeholder asset (a list of names, comma-separated, for an array).</summary>
 	static void Set(string spec)
 	{
 		if (SetFrame(spec) > 0) spec = spec.Substring(0, spec.LastIndexOf('@'));
@@ -167,6 +167,7 @@ static class Program
 		if (type == typeof(int)) return int.Parse(value, Inv);
 		if (type == typeof(float)) return float.Parse(value, Inv);
 		if (type == typeof(Vector3)) return ParseVector(value);
+		if (type == typeof(Rect)) { float[] r = value.Split(',').Select(x => float.Parse(x, Inv)).ToArray(); return new Rect(r[0], r[1], r[2], r[3]); }
 		if (type.IsEnum) return Enum.Parse(type, value);
 		throw new ArgumentException("can't set a " + type.Name + " from the command line");
 	}
