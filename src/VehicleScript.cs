@@ -787,6 +787,14 @@ public class VehicleScript: MonoBehaviour {
 	
 	
 	/// <summary>
+	/// Invoked 0.5 s after a hit the truck survives: back to the idle clip.
+	/// </summary>
+	void TruckIdleAnimationPlay()
+	{
+		TruckObject.animation.Play(TruckIdle.name);
+	}
+
+	/// <summary>
 	/// Sets state 1 so the next Update plays the body blast clip and stops the truck.
 	/// </summary>
 	public void TruckblastAnimationPlay() // Blast Anim

@@ -1,0 +1,133 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class EnemyTests : SceneTest
+{
+	public override void Dispose() { Host.FrameStep = 1f / 30f; System.IO.File.WriteAllLines("/tmp/dbg_" + GetHashCode() + ".txt", Host.Lines); }
+
+	/// <summary>A mission scene: the popup camera, the player (tag Player, the attack contact) with the
+	/// target the enemies chase (tag by scene and mission), range markers at 5 and 12, gun 4 (sniper) chosen.</summary>
+	static GameObject Mission(string level, int mission, string targetTag = "TargetGun")
+	{
+		Host.LevelName = level;
+		Host.Reset();
+		SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter = mission;
+		SpawnPositionScript_DesertLevel1.enemyCounter = SpawnPositionScript_HelicopterLevel1.enemyCounter = 0;
+		New_AIScript.NumberZombieKilled = WeaponsScript.COINS_GAINED = WeaponsScript.XP_GAINED = 0;
+		VehicleScript.NumberOfTruckDestroy = 0;
+		WeaponsScript.health = 100f;
+		WeaponsScript.enumINGameObject = WeaponsScript.GameState_INGame_LastStand.INGameUI;
+		WeaponsScript.SpeedBulletFlag = WeaponsScript.StopFlag = WeaponsScript.ShieldFlag = false;
+		PlayerPrefs.SetInt("WhichGunSelected", 4);
+		Host.Create("Main Camera", typeof(Camera), typeof(LeanTweenManager), typeof(NsRenderManager)).tag = "MainCamera";
+		GameObject player = Host.Create("Player", typeof(BoxCollider), typeof(Rigidbody));
+		player.tag = "Player";
+		player.GetComponent<BoxCollider>().size = new Vector3(3, 3, 3);
+		player.GetComponent<Rigidbody>().useGravity = false;
+		Host.Create("Player/Target").tag = targetTag;
+		Host.Create("Short").transform.position = new Vector3(0, 0, 5);
+		Host.Create("Mid").transform.position = new Vector3(0, 0, 12);
+		return player;
+	}
+
+	/// <summary>A blank enemy (prefab when at is null) with its AI script, Animation, NavMeshAgent, AudioSource,
+	/// a root collider tagged Zombie (trucks: Vehicle) and a child hit collider with the tag its handler expects.</summary>
+	static GameObject Enemy(Type ai, string hitTag, Vector3? at = null, Type handler = null, string name = null, string hitName = "Body")
+	{
+		name = name ?? ai.Name;
+		Type[] parts = { ai, typeof(Animation), typeof(NavMeshAgent), typeof(AudioSource), typeof(BoxCollider) };
+		GameObject go = at == null ? Host.CreatePrefab(name, parts) : Host.Create(name, parts);
+		go.tag = ai == typeof(VehicleScript) ? "Vehicle" : "Zombie";
+		if (at != null) go.transform.position = at.Value;
+		GameObject hit = Host.Create(name + "/" + hitName, handler ?? typeof(Hit_Body), typeof(BoxCollider));
+		hit.tag = hitTag;
+		hit.transform.localPosition = new Vector3(0, 0, 0.6f);
+		hit.GetComponent<AS_BulletHiter>().RootObject = go;
+		// The inspector references: range markers, the target (Bull), the animated model (the root itself).
+		string[][] refs = { new[] { "player2", "Player" }, new[] { "ShortRangeObj1", "Short" }, new[] { "MidRangeObj", "Mid" }, new[] { "TargetPlayer", "Player/Target" } };
+		foreach (Component c in new[] { go.GetComponent(ai), hit.GetComponent<AS_BulletHiter>() })
+			foreach (System.Reflection.FieldInfo f in c.GetType().GetFields())
+			{
+				string[] r = refs.FirstOrDefault(x => x[0] == f.Name);
+				Transform t = r != null ? Host.FindAny(r[1]).transform : new[] { "Dog", "CrallingZombie", "Truck", "TruckObject" }.Contains(f.Name) ? go.transform : null;
+				if (t != null) f.SetValue(c, f.FieldType == typeof(GameObject) ? (object)t.gameObject : t);
+			}
+		return go;
+	}
+
+	/// <summary>A bullet from the player along +z (what a gun fires).</summary>
+	static void Shoot(float x = 0) { Host.Create("Bullet", typeof(AS_Bullet)).transform.position = new Vector3(x, 0, 1.6f); }
+
+	static int Count(string text) { return Host.Lines.Count(l => l.EndsWith(text)); }
+
+	[Fact]
+	public void DesertWavePlacesItsEnemiesAtTheSpawnPointsEveryTwoSecondsAndTheNextWaitsForTheKills()
+	{
+		Mission("DesertScene", 1);
+		GameObject[] prefabs = Enumerable.Range(0, 6).Select(i => Enemy(typeof(New_AIScript), "ZombieBody", name: "Zombie" + i)).ToArray();
+		SpawnPositionScript_DesertLevel1 spawner = Make<SpawnPositionScript_DesertLevel1>();
+		spawner.spawnPoints_ShortRange = Enumerable.Range(0, 5).Select(i => Host.Create("Spawn" + i).transform).ToArray();
+		for (int i = 0; i < 5; i++) spawner.spawnPoints_ShortRange[i].position = new Vector3(i * 10, 0, 40);
+		spawner.enemyPrefabs_ShortRange = prefabs;
+		spawner.enemyPrefabs_MidRange = prefabs;
+		spawner.spawnXOffsetMin = spawner.spawnXOffsetMax = 1;
+		Host.Run(3);
+		Assert.Equal(1, Count("created Zombie0(Clone)"));
+		GameObject first = GameObject.Find("Zombie0(Clone)");
+		Assert.Contains(new[] { -1f, 9f, 19f }, x => Math.Abs(first.transform.position.x - x) < 0.1f);
+		Host.Run(60);
+		Assert.Equal(3, Count("created Zombie0(Clone)"));
+		Host.Run(300);
+		Assert.Equal(5, Count("created Zombie0(Clone)"));
+		Assert.Equal(5, SpawnPositionScript_DesertLevel1.enemyCounter);
+		Assert.Equal(10, spawner.SpawanPoint.Count);
+		Assert.Equal(1, spawner.waveNumber);
+		for (GameObject z; (z = GameObject.FindGameObjectWithTag("Zombie")) != null; z.tag = "Untagged") UnityEngine.Object.Destroy(z);
+		Host.Run(3);
+		Assert.Equal(2, spawner.waveNumber);
+	}
+
+	[Theory]
+	[InlineData(1, 10)]
+	[InlineData(10, 30)]
+	[InlineData(25, 50)]
+	public void KillTargetCompletesTheMissionThenStopsTime(int mission, int target)
+	{
+		Mission("DesertScene", mission);
+		Make<SpawnPositionScript_DesertLevel1>();
+		New_AIScript.NumberZombieKilled = target - 1;
+		Host.Run(60);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.INGameUI, WeaponsScript.enumINGameObject);
+		New_AIScript.NumberZombieKilled = target;
+		Host.Run(60);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION, WeaponsScript.enumINGameObject);
+		Assert.Equal(1f, Time.timeScale);
+		Host.Run(90);
+		Assert.Equal(0f, Time.timeScale);
+	}
+
+	[Theory]
+	[InlineData(typeof(New_AIScript), "ZombieBody", null, "Body", 10, "DeathAnimation")]
+	[InlineData(typeof(LadyZombie_AIScript), "LadyZombieBody", null, "Body", 12, "LadyZombie_Death")]
+	[InlineData(typeof(Cralloing_Zombie), "Cralloing_Zombie_Body", null, "Body", 16, "Death_Cralloing_ZombieAnimation")]
+	[InlineData(typeof(Dog_Script), "Dog", null, "Body", 18, "Die_DogAnimation")]
+	[InlineData(typeof(Bull_AIScript), "Untagged", typeof(Hit_BodyBull), "pCube1", 22, "DeathAnimation")]
+	public void EnemyChasesItsTargetAndDiesToAShotWithCoinsAndAKill(Type ai, string hitTag, Type handler, string hitName, int coins, string deathClip)
+	{
+		Mission("DesertScene", 1);
+		GameObject enemy = Enemy(ai, hitTag, new Vector3(0, 0, 12), handler, hitName: hitName);
+		Host.Run(10);
+		Assert.True(enemy.transform.position.z < 12f);
+		Shoot();
+		Host.Run(3);
+		Assert.Equal(1, New_AIScript.NumberZombieKilled);
+		Assert.Equal(coins, WeaponsScript.COINS_GAINED);
+		Assert.True(Printed("animation " + ai.Name + ": " + deathClip));
+		Assert.Contains(Host.Draws, d => d.Image == "Textures/LastStand_MapGUI/coin");
+		Host.Run(75);
+		Assert.True(enemy == null);
+		Assert.False(Printed("error"));
+	}
+}
