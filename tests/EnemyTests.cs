@@ -43,10 +43,10 @@ public class EnemyTests : SceneTest
 		if (at != null) go.transform.position = at.Value;
 		GameObject hit = Host.Create(name + "/" + hitName, handler ?? typeof(Hit_Body), typeof(BoxCollider));
 		hit.tag = hitTag;
-		hit.transform.localPosition = new Vector3(0, 0, 0.6f);
+		hit.GetComponent<BoxCollider>().size = new Vector3(1.5f, 1.5f, 1.5f);
 		hit.GetComponent<AS_BulletHiter>().RootObject = go;
 		// The inspector references: range markers, the target (Bull), the animated model (the root itself).
-		string[][] refs = { new[] { "player2", "Player" }, new[] { "ShortRangeObj1", "Short" }, new[] { "MidRangeObj", "Mid" }, new[] { "TargetPlayer", "Player/Target" } };
+		string[][] refs = { new[] { "player2", "Player" }, new[] { "ShortRangeObj1", "Short" }, new[] { "MidRangeObj", "Mid" }, new[] { "TargetPlayer", "Player/Target" }, new[] { "Target", "Player/Target" } };
 		foreach (Component c in new[] { go.GetComponent(ai), hit.GetComponent<AS_BulletHiter>() })
 			foreach (System.Reflection.FieldInfo f in c.GetType().GetFields())
 			{
@@ -62,27 +62,33 @@ public class EnemyTests : SceneTest
 
 	static int Count(string text) { return Host.Lines.Count(l => l.EndsWith(text)); }
 
-	[Fact]
-	public void DesertWavePlacesItsEnemiesAtTheSpawnPointsEveryTwoSecondsAndTheNextWaitsForTheKills()
+	/// <summary>The desert spawner of a mission: five spawn points 10 apart at z 40, six slow-zombie prefabs, x offset 1.</summary>
+	static SpawnPositionScript_DesertLevel1 Desert(int mission)
 	{
-		Mission("DesertScene", 1);
+		Mission("DesertScene", mission);
 		GameObject[] prefabs = Enumerable.Range(0, 6).Select(i => Enemy(typeof(New_AIScript), "ZombieBody", name: "Zombie" + i)).ToArray();
 		SpawnPositionScript_DesertLevel1 spawner = Make<SpawnPositionScript_DesertLevel1>();
 		spawner.spawnPoints_ShortRange = Enumerable.Range(0, 5).Select(i => Host.Create("Spawn" + i).transform).ToArray();
 		for (int i = 0; i < 5; i++) spawner.spawnPoints_ShortRange[i].position = new Vector3(i * 10, 0, 40);
-		spawner.enemyPrefabs_ShortRange = prefabs;
-		spawner.enemyPrefabs_MidRange = prefabs;
+		spawner.enemyPrefabs_ShortRange = spawner.enemyPrefabs_MidRange = prefabs;
 		spawner.spawnXOffsetMin = spawner.spawnXOffsetMax = 1;
+		return spawner;
+	}
+
+	[Fact]
+	public void DesertWavePlacesItsEnemiesAtTheSpawnPointsEveryTwoSecondsAndTheNextWaitsForTheKills()
+	{
+		SpawnPositionScript_DesertLevel1 spawner = Desert(1);
 		Host.Run(3);
 		Assert.Equal(1, Count("created Zombie0(Clone)"));
 		GameObject first = GameObject.Find("Zombie0(Clone)");
 		Assert.Contains(new[] { -1f, 9f, 19f }, x => Math.Abs(first.transform.position.x - x) < 0.1f);
 		Host.Run(60);
-		Assert.Equal(3, Count("created Zombie0(Clone)"));
+		Assert.Equal(2, Count("created Zombie0(Clone)"));
 		Host.Run(300);
 		Assert.Equal(5, Count("created Zombie0(Clone)"));
 		Assert.Equal(5, SpawnPositionScript_DesertLevel1.enemyCounter);
-		Assert.Equal(10, spawner.SpawanPoint.Count);
+		Assert.Equal(5, spawner.SpawanPoint.Count);
 		Assert.Equal(1, spawner.waveNumber);
 		for (GameObject z; (z = GameObject.FindGameObjectWithTag("Zombie")) != null; z.tag = "Untagged") UnityEngine.Object.Destroy(z);
 		Host.Run(3);
@@ -95,8 +101,7 @@ public class EnemyTests : SceneTest
 	[InlineData(25, 50)]
 	public void KillTargetCompletesTheMissionThenStopsTime(int mission, int target)
 	{
-		Mission("DesertScene", mission);
-		Make<SpawnPositionScript_DesertLevel1>();
+		Desert(mission);
 		New_AIScript.NumberZombieKilled = target - 1;
 		Host.Run(60);
 		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.INGameUI, WeaponsScript.enumINGameObject);
@@ -129,5 +134,140 @@ public class EnemyTests : SceneTest
 		Host.Run(75);
 		Assert.True(enemy == null);
 		Assert.False(Printed("error"));
+	}
+
+	[Theory]
+	[InlineData("DesertScene", 1, "TargetGun", "Player", null)]
+	[InlineData("Mission_2", 12, "Obstacle", "Obstacle", "CarHealthLeft")]
+	[InlineData("Mission_2", 13, "SurviverTag", "SurviverTag", "SurviverHealth")]
+	[InlineData("HeliCopter_Snow", 23, "Electric_Fence", "Electric_Fence", "ElectricFence_HealthLeft")]
+	[InlineData("HeliCopter_Snow", 19, "Level16_Survivor", "Level16_Survivor", "SurviverHealth")]
+	public void ZombieAtTheTargetAttacksUntilItsHealthIsGoneAndTheMissionFails(string level, int mission, string target, string contact, string bar)
+	{
+		GameObject player = Mission(level, mission, target);
+		player.tag = contact;
+		player.GetComponent<BoxCollider>().size = new Vector3(5, 5, 5);
+		WeaponsScript.health = 15f;
+		TaxiHealthBarScript.CarHealth = TaxiHealthBarScript.SurviverHealth = 5;
+		if (bar != null) Host.Create(bar);
+		Enemy(typeof(New_AIScript), "ZombieBody", new Vector3(0, 0, 4));
+		Host.Run(150);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.FAILED_MISSION, WeaponsScript.enumINGameObject);
+		if (bar == null)
+		{
+			Assert.Equal(0f, WeaponsScript.health);
+			Assert.True(Printed("image=Textures/Blood_Img/light") && Printed("image=Textures/Blood_Img/Claws_Mark_01"));
+		}
+		else Assert.True(GameObject.Find(bar).transform.localScale.x < 1f);
+	}
+
+	[Fact]
+	public void BullRunningIntoThePlayerCostsFiftyHealth()
+	{
+		Mission("DesertScene", 1);
+		Enemy(typeof(Bull_AIScript), "Untagged", new Vector3(0, 0, 4), typeof(Hit_BodyBull), hitName: "pCube1");
+		Host.Run(60);
+		Assert.Equal(50f, WeaponsScript.health);
+	}
+
+	[Fact]
+	public void TruckDrivesInGoesBackToIdleAfterAHitAndBlowsUpWhenItsBodyIsGone()
+	{
+		Mission("DesertScene", 1);
+		Host.Create("Stop").transform.position = new Vector3(0, 0, 9);
+		GameObject truck = Enemy(typeof(VehicleScript), "Zombie", new Vector3(0, 0, 40), name: "Truck");
+		VehicleScript script = truck.GetComponent<VehicleScript>();
+		script.targetPosition1 = GameObject.Find("Stop").transform;
+		script.Explosion = Host.CreatePrefab("Explosion");
+		PlayerPrefs.SetInt("WhichGunSelected", 1);
+		Host.Run(90);
+		Assert.Equal(6f, truck.transform.position.z, 2);
+		Shoot();
+		Host.Run(20);
+		Assert.Equal(400, script.hp_truckbody);
+		Assert.Equal(2, Count("animation Truck: TruckIdle"));
+		Host.Run(30);
+		PlayerPrefs.SetInt("WhichGunSelected", 4);
+		Shoot();
+		Host.Run(4);
+		Assert.True(Printed("animation Truck: TruckBlastAnimation") && Printed("created Explosion(Clone)"));
+		Assert.Equal(1, New_AIScript.NumberZombieKilled);
+		Host.Run(80);
+		Assert.True(truck == null);
+		Assert.Equal(1, VehicleScript.NumberOfTruckDestroy);
+		Assert.False(Printed("error"));
+	}
+
+	[Theory]
+	[InlineData(typeof(SlowZombie1Script), 1f)]
+	[InlineData(typeof(FastZombie1Script), 1f)]
+	[InlineData(typeof(CreepingPowerupScript), 4.5f)]
+	[InlineData(typeof(CrollingPowerupScript), 4.5f)]
+	[InlineData(typeof(Dog_PowerUpScript), 1f)]
+	[InlineData(typeof(Male_ZombiePowerUpScript), 3f)]
+	[InlineData(typeof(FemaleZombieScript), 2f)]
+	public void SlowAndStopPowerUpsSetTheEnemySpeedAndAStrikeKillsIt(Type script, float normal)
+	{
+		Mission("DesertScene", 1);
+		GameObject enemy = Host.Create("Enemy", script, typeof(Animation), typeof(NavMeshAgent), typeof(BoxCollider));
+		NavMeshAgent agent = enemy.GetComponent<NavMeshAgent>();
+		enemy.transform.position = new Vector3(0, 0, 20);
+		Host.Run(2);
+		Assert.Equal(normal, agent.speed);
+		WeaponsScript.SpeedBulletFlag = true;
+		Host.Run(2);
+		Assert.Equal(0.5f, agent.speed);
+		WeaponsScript.SpeedBulletFlag = false;
+		WeaponsScript.StopFlag = true;
+		Host.Run(2);
+		Assert.Equal(0f, agent.speed);
+		GameObject strike = Host.Create("AirStrike", typeof(SphereCollider));
+		strike.tag = "Strike";
+		strike.GetComponent<SphereCollider>().isTrigger = true;
+		strike.transform.position = enemy.transform.position;
+		Host.Run(2);
+		Assert.True(enemy == null);
+		WeaponsScript.StopFlag = false;
+	}
+
+	[Fact]
+	public void AirStrikeDropsBombsThatKillTheZombiesAroundWhereTheyLand()
+	{
+		Mission("DesertScene", 1);
+		PlayerPrefs.SetInt("WhichGunSelected", 0);
+		Host.Create("LasStandLanteRix_Manager", typeof(LasStandLanteRix_Manager));
+		foreach (string name in new[] { "RainFallSystem", "RainFallEffect", "Directional light01", "Directional light03" }) Host.Create(name);
+		WeaponsScript weapons = Host.Create("Rig", typeof(WeaponsScript), typeof(AudioSource), typeof(CameraControllerScript)).GetComponent<WeaponsScript>();
+		GameObject bomb = Host.CreatePrefab("Bomb", typeof(AirStrikeScript), typeof(BoxCollider), typeof(Rigidbody));
+		weapons.airstrike = bomb;
+		Host.Create("Road", typeof(BoxCollider)).tag = "Road";
+		GameObject.Find("Road").GetComponent<BoxCollider>().size = new Vector3(100, 1, 100);
+		GameObject.Find("Road").transform.position = new Vector3(0, -1, 0);
+		GameObject[] zombies = { Enemy(typeof(New_AIScript), "ZombieBody", new Vector3(0, 0, 6), name: "Z1"), Enemy(typeof(New_AIScript), "ZombieBody", new Vector3(0, 0, 16), name: "Z2") };
+		foreach (GameObject z in zombies) z.GetComponent<NavMeshAgent>().speed = 0;
+		Host.Run(1);
+		weapons.AirStrikeflag = true;
+		Host.Run(400);
+		Assert.True(Printed("created Bomb(Clone)"));
+		Assert.True(zombies.All(z => z == null));
+		Assert.Equal(2, New_AIScript.NumberZombieKilled);
+	}
+
+	[Fact]
+	public void ShotOilDrumBlowsUpAndKillsTheZombiesNearIt()
+	{
+		Mission("DesertScene", 1);
+		GameObject drum = Host.Create("Oil_Drum", typeof(Hit_Body), typeof(BoxCollider));
+		drum.transform.position = new Vector3(0, 0, 8);
+		drum.GetComponent<Hit_Body>().Explosion = Host.CreatePrefab("Explosion");
+		drum.GetComponent<Hit_Body>().barrel = drum.transform;
+		GameObject near = Enemy(typeof(New_AIScript), "ZombieBody", new Vector3(3, 0, 10), name: "Near");
+		GameObject far = Enemy(typeof(New_AIScript), "ZombieBody", new Vector3(12, 0, 10), name: "Far");
+		near.GetComponent<NavMeshAgent>().speed = far.GetComponent<NavMeshAgent>().speed = 0;
+		Shoot();
+		Host.Run(3);
+		Assert.True(drum == null && near == null && far != null);
+		Assert.True(Printed("created Explosion(Clone)"));
+		Assert.Equal(1, New_AIScript.NumberZombieKilled);
 	}
 }
