@@ -5,7 +5,7 @@ using Xunit;
 
 public class EnemyTests : SceneTest
 {
-	public override void Dispose() { Host.FrameStep = 1f / 30f; System.IO.File.WriteAllLines("/tmp/dbg_" + GetHashCode() + ".txt", Host.Lines); }
+	public override void Dispose() { Host.FrameStep = 1f / 30f; }
 
 	/// <summary>A mission scene: the popup camera, the player (tag Player, the attack contact) with the
 	/// target the enemies chase (tag by scene and mission), range markers at 5 and 12, gun 4 (sniper) chosen.</summary>
@@ -269,5 +269,87 @@ public class EnemyTests : SceneTest
 		Assert.True(drum == null && near == null && far != null);
 		Assert.True(Printed("created Explosion(Clone)"));
 		Assert.Equal(1, New_AIScript.NumberZombieKilled);
+	}
+
+	static GameObject Walker(string name, Vector3 at, params Type[] scripts)
+	{
+		GameObject go = Host.Create(name, scripts.Concat(new[] { typeof(Animation), typeof(NavMeshAgent), typeof(BoxCollider), typeof(Rigidbody) }).ToArray());
+		go.GetComponent<Rigidbody>().useGravity = false;
+		go.transform.position = at;
+		return go;
+	}
+
+	static GameObject Marker(string name, string tag, Vector3 at)
+	{
+		GameObject go = Host.Create(name, typeof(BoxCollider));
+		go.tag = tag;
+		go.transform.position = at;
+		return go;
+	}
+
+	[Fact]
+	public void HelicopterMissionShowsItsObjectsAndMovesTheSurvivorOnAfterEachClearedWave()
+	{
+		Mission("Mission_2", 13, "SurviverTag");
+		Host.FrameStep = 0.5f;
+		foreach (string name in new[] { "Taxi", "CarHealthLeft", "RescueHeliCopter", "SurviverHealth" }) Host.Create(name);
+		GameObject effect = Host.CreatePrefab("Effect");
+		GameObject runner = Walker("idle_run_Surviver", new Vector3(30, 0, 0), typeof(MoveTowardTarget));
+		runner.GetComponent<MoveTowardTarget>().Effect = effect;
+		Marker("Obstracle_1", "Obstacle", new Vector3(20, 0, 0));
+		Marker("Obstracle_2", "Untagged", new Vector3(8, 0, 0));
+		Marker("Obstracle_3", "Untagged", new Vector3(0, 0, 0));
+		GameObject[] prefabs = Enumerable.Range(0, 3).Select(i => Enemy(typeof(New_AIScript), "ZombieBody", name: "Zombie" + i)).ToArray();
+		foreach (GameObject z in prefabs) z.GetComponent<NavMeshAgent>().speed = 0;
+		SpawnPositionScript_HelicopterLevel1 spawner = Make<SpawnPositionScript_HelicopterLevel1>();
+		spawner.spawnPoints_ShortRange = Enumerable.Range(0, 5).Select(i => Marker("Spawn" + i, "Untagged", new Vector3(i * 10, 0, 60)).transform).ToArray();
+		spawner.enemyPrefabs_ShortRange = prefabs;
+		spawner.Effect = effect;
+		Host.Run(2);
+		Assert.False(GameObject.Find("Taxi") || GameObject.Find("CarHealthLeft"));
+		Assert.True(GameObject.Find("RescueHeliCopter"));
+		Host.Run(70);
+		Assert.Equal(7, Host.Lines.Count(l => l.Contains("created Zombie") && l.EndsWith("(Clone)")));
+		Assert.Equal(20f, runner.transform.position.x, 1);
+		for (GameObject z; (z = GameObject.FindGameObjectWithTag("Zombie")) != null; z.tag = "Untagged") UnityEngine.Object.Destroy(z);
+		Host.Run(12);
+		Assert.Equal(2, spawner.waveNumber);
+		Assert.Equal("Obstacle", GameObject.Find("Obstracle_2").tag);
+		Assert.Equal(8f, runner.transform.position.x, 1);
+		Assert.True(Count("created Effect(Clone)") >= 2);
+		New_AIScript.NumberZombieKilled = 30;
+		Host.Run(16);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION, WeaponsScript.enumINGameObject);
+		Assert.False(Printed("error"));
+	}
+
+	[Fact]
+	public void SurvivorsFollowTheirMarkersTakeTheirHealthAndTheRotorSpins()
+	{
+		Mission("HeliCopter_Snow", 19, "Level16_Survivor");
+		Host.Create("Taxi", typeof(TaxiHealthBarScript));
+		GameObject rotor = Host.Create("Rotor", typeof(RotateHeli), typeof(AudioSource));
+		GameObject runner = Walker("Runner", new Vector3(50, 0, 8), typeof(MoveTowardTarget));
+		runner.GetComponent<MoveTowardTarget>().Effect = Host.CreatePrefab("Effect");
+		Marker("RescueHeliCopter", "Obstacle", new Vector3(50, 0, 0));
+		Marker("RescueHeliCopter/Door", "Helicopter", new Vector3(50, 0, 0));
+		GameObject group = Walker("Survivors_Animations", new Vector3(0, 0, 20), typeof(HeliCopter_SurvivorScript));
+		Marker("Heli_Obstracle_4", "Heli_Obstracle", new Vector3(0, 0, 10));
+		Marker("Heli_Obstracle_5", "Untagged", new Vector3(0, 0, -50));
+		GameObject medic = Walker("Medic", new Vector3(-50, 0, 20), typeof(MedicalSurvivour_Script));
+		Marker("Medical", "MedicalSurvivour", new Vector3(-50, 0, 0));
+		Host.Run(1);
+		Assert.Equal(500, TaxiHealthBarScript.CarHealth + TaxiHealthBarScript.SurviverHealth - TaxiHealthBarScript.MedicalSurvivourHealthCounter);
+		group.GetComponent<HeliCopter_SurvivorScript>().RunAnimationPlay();
+		Host.Run(29);
+		Assert.Equal(180f, rotor.transform.eulerAngles.y, 0);
+		Assert.True(rotor.GetComponent<AudioSource>().loop);
+		Assert.True(medic.transform.position.z < 20f);
+		Host.Run(120);
+		Assert.True(Printed("animation Runner: idle"));
+		Assert.True(Printed("animation Survivors_Animations: Run") && Printed("animation Survivors_Animations: Run_pose_to_Sitting_pose"));
+		TaxiHealthBarScript.MedicalSurvivourHealthCounter = 0;
+		Host.Run(2);
+		Assert.True(medic == null);
 	}
 }
