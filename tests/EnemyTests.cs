@@ -162,6 +162,17 @@ public class EnemyTests : SceneTest
 	}
 
 	[Fact]
+	public void CrawlerTurnsAroundOnceWhenItBumpsIntoSomething()
+	{
+		Mission("DesertScene", 1);
+		GameObject crawler = Walker("Crawler", new Vector3(0, 0, 20), typeof(CrallingZombie_Rotation));
+		crawler.tag = "Zombie";
+		Marker("Other", "Untagged", new Vector3(0, 0, 20.5f));
+		Host.Run(2);
+		Assert.Equal(180f, crawler.transform.eulerAngles.y, 1);
+	}
+
+	[Fact]
 	public void BullRunningIntoThePlayerCostsFiftyHealth()
 	{
 		Mission("DesertScene", 1);
