@@ -350,7 +350,7 @@ public class EnemyTests : SceneTest
 		GameObject medic = Walker("Medic", new Vector3(-50, 0, 20), typeof(MedicalSurvivour_Script));
 		Marker("Medical", "MedicalSurvivour", new Vector3(-50, 0, 0));
 		Host.Run(1);
-		Assert.Equal(500, TaxiHealthBarScript.CarHealth + TaxiHealthBarScript.SurviverHealth - TaxiHealthBarScript.MedicalSurvivourHealthCounter);
+		Assert.Equal(new[] { 500, 500, 500 }, new[] { TaxiHealthBarScript.CarHealth, TaxiHealthBarScript.SurviverHealth, TaxiHealthBarScript.MedicalSurvivourHealthCounter });
 		group.GetComponent<HeliCopter_SurvivorScript>().RunAnimationPlay();
 		Host.Run(29);
 		Assert.Equal(180f, rotor.transform.eulerAngles.y, 0);
