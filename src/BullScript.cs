@@ -156,7 +156,7 @@ public class BullScript : MonoBehaviour {
 			if(isDeath_Animation)
 			{
 				Bull.animation.Play(Death_Animation.name);
-			
+				Invoke("SelfDestroy", 2.3f);
 				isDeath_Animation = false;
 				isbulletFire = false;
 			
@@ -167,7 +167,7 @@ public class BullScript : MonoBehaviour {
 			if(isAttack_Animtion)
 			{
 				Bull.animation.Play(Attack_Animtion.name);
-	
+				Invoke("DecreaseHealthbar", 2f);
 				isAttack_Animtion = false;
 				// isActiveTarget is never set true again, so after the first attack Update pins
 				// the destination to the current position and the bull stops chasing.

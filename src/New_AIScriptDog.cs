@@ -82,7 +82,7 @@ public class New_AIScriptDog : MonoBehaviour {
 		isbulletFire = true;	
 		animation.Stop(AttackAnimation.name);
 		
-		NumberZombieKilled ++;
+		New_AIScript.NumberZombieKilled ++;
 		isZombieDeath = true;
 		Destroy(gameObject);	
 	}

@@ -41,11 +41,13 @@ namespace UnityEngine
 		static List<string> lastDraws = new List<string>();
 		static string pendingLevel;
 
-		/// <summary>Starts a new scene: no objects, time 0, the settings applied, PlayerPrefs read from PrefsFile.</summary>
+		/// <summary>Starts a new scene: no objects (the old scene's prefabs are gone too), time 0, the settings applied, PlayerPrefs read from PrefsFile.</summary>
 		public static void Reset()
 		{
 			foreach (GameObject go in scene.ToArray()) { foreach (Component c in go.components) c.destroyed = true; go.destroyed = true; }
 			scene.Clear();
+			foreach (GameObject go in allObjects) go.destroyed = true;
+			allObjects.Clear();
 			pendingAwake.Clear();
 			destroyQueue.Clear();
 			scheduled.Clear();
