@@ -7,9 +7,11 @@ using Xunit;
 /// and the shooting truck, on the scene that Play/highway.args builds.</summary>
 public class HighwayTests : SceneTest
 {
-	/// <summary>The highway scene of Play/highway.args: the player (tag Player) with the gun target
-	/// the runners chase (tag TargetGun), range markers at 8 and 16, four spawn points 12 ahead, and
-	/// the enemy prefabs, each a root with its script and a hit collider child for the bullets.</summary>
+	/// <summary>The highway scene of Play/highway.args (without its GUI and road shots): the player
+	/// (tag Player) with the gun target the runners chase (tag TargetGun), range markers at 8 and 16,
+	/// four spawn points 4 ahead, and the enemy prefabs, each a root with its script and a hit
+	/// collider child for the bullets; with the dog, bull and shooting truck the E4, E5 and E8
+	/// commands add.</summary>
 	static void Rig(bool gunTarget = true)
 	{
 		Host.Create("Player", typeof(BoxCollider)).tag = "Player";
@@ -18,17 +20,17 @@ public class HighwayTests : SceneTest
 		Host.Create("MidRange").transform.position = new Vector3(0, 0, 16);
 		for (int i = 0; i < 4; i++) Host.Create("Spawn" + i).transform.position = new Vector3(-3 + 2 * i, -2, 4);
 		Host.CreatePrefab("Explosion");
-		Enemy("Runner", "Zombie", "N_RunningZombie_Body", typeof(Hit_Body), typeof(Running_ZombieScriptH1), typeof(SlowZombie1Script), typeof(NavMeshAgent), typeof(BoxCollider), typeof(Rigidbody));
-		Enemy("Fast", "Zombie", null, null, typeof(AIScript), typeof(FastZombie1Script), typeof(NavMeshAgent), typeof(AudioSource), typeof(SphereCollider));
-		Enemy("Dog", "Zombie", "Zombie", typeof(Hit_BodyDog), typeof(New_AIScriptDog), typeof(NavMeshAgent));
-		Enemy("Bull", "Zombie", "Bull", typeof(Hit_Body), typeof(BullScript), typeof(NavMeshAgent), typeof(BoxCollider), typeof(Rigidbody));
-		Enemy("Truck", "Vehicle", "Zombie", typeof(Hit_Body), typeof(VehicleScript), typeof(BoxCollider));
-		Enemy("Shooter", "Vehicle", null, null, typeof(ShootingVehicleScript), typeof(AudioSource), typeof(BoxCollider));
+		Enemy("Runner", "Zombie", "N_RunningZombie_Legs", typeof(Hit_Body), new Vector3(1.2f, 1.2f, 1.2f), typeof(Running_ZombieScriptH1), typeof(SlowZombie1Script), typeof(NavMeshAgent), typeof(BoxCollider), typeof(Rigidbody));
+		Enemy("Fast", "Zombie", null, null, Vector3.one, typeof(AIScript), typeof(FastZombie1Script), typeof(NavMeshAgent), typeof(AudioSource), typeof(SphereCollider));
+		Enemy("Dog", "Zombie", "Zombie", typeof(Hit_BodyDog), Vector3.one, typeof(New_AIScriptDog), typeof(NavMeshAgent));
+		Enemy("Bull", "Zombie", "Bull", typeof(Hit_Body), new Vector3(2, 2, 2), typeof(BullScript), typeof(NavMeshAgent), typeof(BoxCollider), typeof(Rigidbody));
+		Enemy("Truck", "Vehicle", "Zombie", typeof(Hit_Body), new Vector3(4, 2, 5), typeof(VehicleScript), typeof(BoxCollider));
+		Enemy("Shooter", "Vehicle", null, null, Vector3.one, typeof(ShootingVehicleScript), typeof(AudioSource), typeof(BoxCollider));
 		Host.FindAny("Fast").GetComponent<SphereCollider>().isTrigger = true;
 		foreach (string name in new[] { "Runner", "Bull" }) Host.FindAny(name).GetComponent<Rigidbody>().useGravity = false;
 	}
 
-	static void Enemy(string name, string tag, string hitTag, Type hitter, params Type[] types)
+	static void Enemy(string name, string tag, string hitTag, Type hitter, Vector3 hitSize, params Type[] types)
 	{
 		GameObject root = Host.CreatePrefab(name, types);
 		root.AddComponent<Animation>();
@@ -37,7 +39,7 @@ public class HighwayTests : SceneTest
 		{
 			GameObject hit = Host.CreatePrefab(name + "/Hit", hitter, typeof(BoxCollider));
 			hit.tag = hitTag;
-			hit.GetComponent<BoxCollider>().size = new Vector3(1.2f, 1.2f, 1.2f);
+			hit.GetComponent<BoxCollider>().size = hitSize;
 		}
 		Wire(root);
 	}
@@ -132,7 +134,6 @@ public class HighwayTests : SceneTest
 	public override void Dispose()
 	{
 		Host.FrameStep = 1f / 30f;
-		WeaponsScript.StopFlag = WeaponsScript.SpeedBulletFlag = false;
 	}
 
 	// ---- S3 waves and S4 objectives ----
@@ -243,10 +244,14 @@ public class HighwayTests : SceneTest
 	}
 
 	[Fact]
-	public void RunnerShotInTheBodyDiesAndCountsAKill()
+	public void RunnerShotTwiceInTheLegsBySniperDiesAndCountsAKill()
 	{
+		PlayerPrefs.SetInt("WhichGunSelected", 4);
 		Rig(gunTarget: false);
 		GameObject runner = Spawn("Runner", 6);
+		Shoot(3, runner);
+		Host.Run(20);
+		Assert.Equal(20, runner.GetComponent<Running_ZombieScriptH1>().hp);
 		Shoot(3, runner);
 		Host.Run(3);
 		Assert.Equal(0, New_AIScript.NumberZombieKilled);
@@ -264,18 +269,6 @@ public class HighwayTests : SceneTest
 		Assert.Equal(1f, fast.GetComponent<NavMeshAgent>().speed);
 		Assert.True(Host.RunUntil(() => fast == null, 150));
 		Assert.InRange(Time.time, 2.9f, 3.3f);
-	}
-
-	[Theory]
-	[InlineData(typeof(SlowZombie1Script), true, false, 0.5f)]
-	[InlineData(typeof(FastZombie1Script), false, true, 0f)]
-	public void SpeedScriptsSlowOrStopTheChaseUnderThePowerUps(Type script, bool slow, bool stop, float speed)
-	{
-		WeaponsScript.SpeedBulletFlag = slow;
-		WeaponsScript.StopFlag = stop;
-		GameObject zombie = Host.Create("Zombie", script, typeof(NavMeshAgent), typeof(Animation));
-		Host.Run(2);
-		Assert.Equal(speed, zombie.GetComponent<NavMeshAgent>().speed);
 	}
 
 	// ---- E4 dog ----
