@@ -20,7 +20,7 @@ static class Program
 	static int Main(string[] args)
 	{
 		int frames = 300;
-		List<string> objects = new List<string>(), prefabs = new List<string>(), sets = new List<string>();
+		List<string> objects = new List<string>(), prefabs = new List<string>(), sets = new List<string>(), inactive = new List<string>();
 		List<KeyValuePair<string, string>> inputs = new List<KeyValuePair<string, string>>();
 		try
 		{
@@ -48,6 +48,7 @@ static class Program
 					case "--polls": PollServer.PollsFile = v; break;
 					case "--prefab": prefabs.Add(v); break;
 					case "--set": sets.Add(v); break;
+					case "--inactive": inactive.Add(v); break;
 					case "--click": case "--mouse": case "--touch": case "--key": case "--tap": case "--pause":
 						inputs.Add(new KeyValuePair<string, string>(a, v));
 						break;
@@ -58,6 +59,12 @@ static class Program
 			foreach (string p in prefabs) Build(p, true);
 			foreach (string o in objects) Build(o, false);
 			foreach (string s in sets) Set(s);
+			foreach (string n in inactive)
+			{
+				GameObject go = Host.FindAny(n);
+				if (go == null) throw new ArgumentException("no object " + n);
+				go.SetActive(false);
+			}
 			foreach (KeyValuePair<string, string> input in inputs) Schedule(input.Key, input.Value);
 		}
 		catch (Exception e) when (e is ArgumentException || e is FormatException || e is OverflowException)

@@ -595,7 +595,7 @@ public class GunScript : MonoBehaviour {
 		// screen.
 		InGameGuiScript.setGUIScale();
 		
-		if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)
+		if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.INGameUI)
 		{
 
 		bulletGUIStyle.fontSize=25;
@@ -789,7 +789,7 @@ public class GunScript : MonoBehaviour {
 					if(PlayerPrefs.GetInt("WhichGunSelected")==1)
 					{
 					Point_Close=Resources.Load("Textures/point/pistal_2")as Texture2D;
-					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)
+					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.INGameUI)
 					{
 					if(GameObject.Find("Pistol_Animations").animation.IsPlaying("Pistol_Reload")==false)
 					{
@@ -800,7 +800,7 @@ public class GunScript : MonoBehaviour {
 					else if(PlayerPrefs.GetInt("WhichGunSelected")==2)
 					{
 					Point_Close=Resources.Load("Textures/point/shotgun_2")as Texture2D;
-					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)
+					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.INGameUI)
 					{
 					// The shotgun crosshair stays hidden through all three stages of its reload.
 					if(GameObject.Find("Shotgun_Animations").animation.IsPlaying("ShotGun_BULLET_Reload Position")==false
@@ -813,7 +813,7 @@ public class GunScript : MonoBehaviour {
 					else if(PlayerPrefs.GetInt("WhichGunSelected")==3)
 					{
 					Point_Close=Resources.Load("Textures/point/rifle_2")as Texture2D;
-					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)
+					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.INGameUI)
 					{
 					if(GameObject.Find("Rifel_Animations").animation.IsPlaying("Rifle_Reload")==false){
 					GUI.DrawTexture(new Rect(438, 274,85,85), Point_Close);
@@ -823,7 +823,7 @@ public class GunScript : MonoBehaviour {
 					else if(PlayerPrefs.GetInt("WhichGunSelected")==4)
 					{
 					Point_Close=Resources.Load("Textures/point/Sniper_ 1")as Texture2D;
-					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)
+					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.INGameUI)
 					{
 					if(GameObject.Find("SniperGun").animation.IsPlaying("Magazine Reload")==false){
 					GUI.DrawTexture(new Rect(438, 274,85,85), Point_Close);
@@ -833,7 +833,7 @@ public class GunScript : MonoBehaviour {
 					else if(PlayerPrefs.GetInt("WhichGunSelected")==5)
 					{
 					Point_Close=Resources.Load("Textures/point/turret_2")as Texture2D;
-					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)
+					if(WeaponsScript.enumINGameObject==WeaponsScript.GameState_INGame_LastStand.INGameUI)
 					{
 					if(GameObject.Find("Mini_gun_Animations").animation.IsPlaying("MiniGun_Reload")==false){
 					GUI.DrawTexture(new Rect(438, 274,85,85), Point_Close);

@@ -2583,6 +2583,17 @@ public class WeaponsScript : MonoBehaviour
 				
 			}
 			
+			// POWER-UP BUTTON //
+			
+			if(GUI.Button (new Rect (0, 100, 63, 145), string.Empty, powerupButton))
+			{
+				if(PlayerPrefs.GetInt("IngameSoundon") == 1){
+					audio.PlayOneShot(Button_Click_Sound);
+				}
+				PowerUpFlag = true;
+				enumINGameObject = GameState_INGame_LastStand.INPowerup_N_GunSelection;
+			}
+			
 			// Power-up HUD. powerUpTextureCounter: 1 slow, 2 stop, 3 shield, 4 air strike, 5
 			// infinite ammo. The shield also tiles an overlay over the screen in 256-px squares.
 			if (EnablePowertimerFlag == true)
@@ -2676,6 +2687,10 @@ public class WeaponsScript : MonoBehaviour
 			// GUN SELECTION WINDOW //
 			if (WindowFlag == true)
 				GunWindow = GUI.Window (0, GunWindow, SelectGun, "Guns");
+			
+			// POWER-UP WINDOW //
+			if (PowerUpFlag == true)
+				PowerUpWindow = GUI.Window (1, PowerUpWindow, PowerUp, "PowerUps");
 			
 			
 			break;
