@@ -1,0 +1,145 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Mission play: the player rig of a Last Stand scene with WeaponsScript, its five guns and a
+/// zombie 10 units ahead (the same scene as Play/mission.args).</summary>
+public class MissionTests : SceneTest
+{
+	// Gun objects by the key WhichGunSelected - 1.
+	static readonly string[] Guns = { "Pistol_Animations", "Shotgun_Animations", "Rifel_Animations", "SniperGun", "Mini_gun_Animations" };
+	WeaponsScript ws;
+
+	/// <summary>The scene of a mission (jobs.md 1.3), started with the gun of key WhichGunSelected.</summary>
+	WeaponsScript Rig(int gun = 1, int mission = 1, string level = "DesertScene")
+	{
+		Host.LevelName = level;
+		Host.LevelIndex = 14;
+		Host.Reset();
+		PlayerPrefs.SetInt("WhichGunSelected", gun);
+		PlayerPrefs.SetInt("IngameSoundon", 1);
+		SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter = mission;
+		WeaponsScript.Combokill_On = WeaponsScript.infiniteammo = WeaponsScript.SpeedBulletFlag = WeaponsScript.StopFlag = WeaponsScript.ShieldFlag = false;
+		WeaponsScript.ComboKill_Counter = WeaponsScript.ComboKill_Timer = 0;
+		WeaponsScript.backkeypress = Hit_Head.isHeadShot = FollowCamBehaviour.isFollow = false;
+		FollowCamBehaviour._followcam = null;
+		GameObject bullets = Host.CreatePrefab("Bullets", typeof(AS_Bullet)), flash = Host.CreatePrefab("Flash");
+		GameObject grenade = Host.CreatePrefab("Grenade", typeof(Grenade), typeof(AudioSource));
+		grenade.GetComponent<Grenade>().blastParticle = flash;
+		ws = Host.Create("Player", typeof(WeaponsScript), typeof(CameraControllerScript), typeof(AudioSource)).GetComponent<WeaponsScript>();
+		ws.tag = "Player";
+		GameObject cam = Host.Create("Player/Main Camera", typeof(Camera), typeof(LeanTweenManager), typeof(NsRenderManager));
+		cam.tag = "MainCamera";
+		foreach (string name in Guns)
+		{
+			GunScript g = Host.Create("Player/" + name, typeof(GunScript), typeof(Animation)).GetComponent<GunScript>();
+			g.Bullets = bullets;
+			g.MuzzleFireSniper = flash;
+			g.muzzlepoint = g.transform;
+			g.NormalCamera = cam;
+			g.gameObject.SetActive(false);
+		}
+		Host.Create("SniperGun/The_Last_Stand_Sniper_V04_The_Last_Stand_Sniper_Body", typeof(MeshRenderer));
+		Host.Create("Shotgun_Animations/Bullet");
+		ws.Pistol = Host.FindAny(Guns[0]);
+		ws.ShotGun = Host.FindAny(Guns[1]);
+		ws.Rifle = Host.FindAny(Guns[2]);
+		ws.SniperGun = Host.FindAny(Guns[3]);
+		ws.MiniGun = Host.FindAny(Guns[4]);
+		ws.NormalCamera = cam;
+		ws.levelSelection = Host.Create("Music", typeof(AudioSource));
+		ws.grenade = grenade;
+		ws.airstrike = Host.CreatePrefab("AirStrike", typeof(AirStrikeScript), typeof(Rigidbody), typeof(SphereCollider));
+		Host.Create("LasStandLanteRix_Manager", typeof(LasStandLanteRix_Manager));
+		Host.Create("InGameGuiScript", typeof(InGameGuiScript));
+		foreach (string name in new[] { "RainFallSystem", "RainFallEffect", "Directional light01", "Directional light03" }) Host.Create(name);
+		GameObject road = Host.Create("Road", typeof(BoxCollider));
+		road.tag = "Road";
+		road.transform.position = new Vector3(0, -1, 10);
+		road.GetComponent<BoxCollider>().size = new Vector3(100, 1, 100);
+		Host.Create("ShortRange").transform.position = new Vector3(0, 0, 20);
+		Host.Create("MidRange").transform.position = new Vector3(0, 0, 40);
+		Zombie("Zombie", 10);
+		return ws;
+	}
+
+	/// <summary>A slow zombie at z with a body collider on the line of fire and a head collider above it.</summary>
+	static New_AIScript Zombie(string name, float z)
+	{
+		New_AIScript ai = Host.Create(name, typeof(New_AIScript), typeof(Animation), typeof(AudioSource), typeof(NavMeshAgent)).GetComponent<New_AIScript>();
+		ai.transform.position = new Vector3(0, 0.5f, z);
+		ai.player2 = Host.FindAny("Player").transform;
+		ai.ShortRangeObj1 = Host.FindAny("ShortRange").transform;
+		ai.MidRangeObj = Host.FindAny("MidRange").transform;
+		Part<Hit_Body>(name + "/Body", "ZombieBody", new Vector3(0, 0.5f, z), ai.gameObject);
+		Part<Hit_Head>(name + "/Head", "ZombieHead", new Vector3(0, 1.5f, z), ai.gameObject);
+		return ai;
+	}
+
+	static T Part<T>(string path, string tag, Vector3 at, GameObject root) where T : AS_BulletHiter
+	{
+		GameObject go = Host.Create(path, typeof(BoxCollider), typeof(T));
+		go.tag = tag;
+		go.transform.position = at;
+		T hiter = go.GetComponent<T>();
+		hiter.RootObject = root;
+		return hiter;
+	}
+
+	static bool Drawn(string what) { return Host.Draws.Any(d => d.ToString().Contains(what)); }
+
+	const float FireX = 870, FireY = 570;
+
+	[Theory]
+	[InlineData(9, true)]
+	[InlineData(1, false)]
+	public void MissionStartsWithTheChosenGunResetCountersAndRainOnItsMissions(int mission, bool rain)
+	{
+		GunScript.BulletCount_Rifle = 0;
+		New_AIScript.NumberZombieKilled = 7;
+		Rig(3, mission);
+		Host.Run(2);
+		Assert.True(Host.FindAny("Rifel_Animations").activeSelf);
+		Assert.False(Host.FindAny("Pistol_Animations").activeSelf);
+		Assert.Equal(16, GunScript.BulletCount_Rifle);
+		Assert.Equal(0, New_AIScript.NumberZombieKilled);
+		Assert.Equal(rain, Host.FindAny("RainFallSystem").activeSelf);
+		Assert.Equal(!rain, Host.FindAny("Directional light01").activeSelf);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.INGameUI, WeaponsScript.enumINGameObject);
+	}
+
+	[Theory]
+	[InlineData(1, "Pistol_Shoot")]
+	[InlineData(2, "ShotGun_Shoot")]
+	[InlineData(3, "Rifle_Shoot")]
+	[InlineData(4, "Shoot")]
+	[InlineData(5, "MiniGun_Shoot")]
+	public void FireButtonShootsTheGunItsBulletHitsTheZombieAhead(int gun, string clip)
+	{
+		Rig(gun);
+		int[] full = { 12, 10, 16, 12, 25 };
+		Host.Run(40); // the sniper takes its first shot after 1.2 s
+		Host.Click(FireX, FireY);
+		Host.Run(4);
+		int[] now = { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
+		Assert.Equal(full[gun - 1] - 1, now[gun - 1]);
+		Assert.True(Printed("animation " + Guns[gun - 1] + ": " + clip));
+		Assert.True(Printed("animation Zombie: DeathAnimation"));
+		Assert.Equal(10, WeaponsScript.COINS_GAINED);
+	}
+
+	[Fact]
+	public void TouchInTheFireAreaShootsOnceTheReloadClipHasEnded()
+	{
+		Rig();
+		Host.Run(2);
+		Host.FindAny("Pistol_Animations").animation.Play("Pistol_Reload");
+		Host.Touch(FireX, FireY);
+		Host.Run(2);
+		Assert.Equal(12, GunScript.BulletCount);
+		Host.Run(30);
+		Host.Touch(FireX, FireY);
+		Host.Run(2);
+		Assert.Equal(11, GunScript.BulletCount);
+	}
+}
