@@ -142,4 +142,81 @@ public class MissionTests : SceneTest
 		Host.Run(2);
 		Assert.Equal(11, GunScript.BulletCount);
 	}
+
+	/// <summary>Fires the selected gun from the fire button once it can shoot, and runs the given frames.</summary>
+	static void Fire(int frames = 4)
+	{
+		Host.Run(40);
+		Host.Click(FireX, FireY);
+		Host.Run(frames);
+	}
+
+	[Theory]
+	[InlineData("ZombieBody", "HurtAnimation")]
+	[InlineData("SlowZombie_Legs", "Leg_Hurt_Animation")]
+	[InlineData("SlowZombie_R_Hand", "R_Hand_Hurt_Animation")]
+	[InlineData("SlowZombie_L_Hand", "L_Hand_Hurt_Animation")]
+	public void BodyAndLimbHitsPlayTheirHurtClip(string tag, string clip)
+	{
+		Rig(4, 7); // the sniper, on a mission whose zombies survive one shot
+		Host.FindAny("Zombie/Body").tag = tag;
+		Fire();
+		Assert.True(Printed("animation Zombie: " + clip));
+		Assert.False(Printed("animation Zombie: DeathAnimation"));
+		Assert.True(Printed("sound HitSound: HitSound"));
+	}
+
+	[Fact]
+	public void HeadShotCountsAndShowsTheBannerForAWhile()
+	{
+		Rig();
+		Host.FindAny("Zombie/Head").transform.position = new Vector3(0, 0, 9);
+		Fire();
+		Assert.Equal(1, Hit_Head.HeadShotCount);
+		Assert.Equal(1, AS_Bullet.S2_HeadShotObj_Count2);
+		Assert.True(Drawn("image=Textures/headshot"));
+		Host.Run(60);
+		Assert.False(Drawn("image=Textures/headshot"));
+	}
+
+	[Fact]
+	public void PopupsSlideInFromBelow()
+	{
+		Rig();
+		Host.FindAny("Zombie/Head").transform.position = new Vector3(0, 0, 9);
+		Fire(2);
+		Assert.Equal(1000, Host.Draws.First(d => d.Image == "Textures/headshot").Screen.y);
+		Host.Run(36);
+		GUIDraw banner = Host.Draws.First(d => d.Image == "Textures/headshot");
+		Assert.InRange(banner.Screen.y, 99, 110);
+		Assert.InRange(banner.Screen.x, 295, 300);
+	}
+
+	[Theory]
+	[InlineData(typeof(Hit_BodyBull), "Zombie", typeof(Bull_AIScript), "sound Target: ZombieDie_SoundPlay")]
+	[InlineData(typeof(Hit_BodyBull), "ZombieHead", typeof(Status), "destroyed Target")]
+	[InlineData(typeof(Hit_BodyDog), "Zombie", typeof(New_AIScriptDog), "animation Target: DeathAnimation")]
+	[InlineData(typeof(Hit_Rocket), "Zombie", null, "destroyed Part")]
+	[InlineData(typeof(Hit_Normal), "Untagged", null, "sound HitSound: HitSound")]
+	public void BullDogRocketAndPlainHits(System.Type handler, string tag, System.Type root, string printed)
+	{
+		Rig();
+		GameObject target = root == null ? Host.Create("Target") : Host.Create("Target", root, typeof(Animation), typeof(AudioSource), typeof(NavMeshAgent));
+		GameObject part = Host.Create("Target/Part", typeof(BoxCollider), handler);
+		part.tag = tag;
+		part.transform.position = new Vector3(0, 0, 5);
+		AS_BulletHiter hiter = (AS_BulletHiter)part.GetComponent(handler);
+		hiter.RootObject = target;
+		foreach (string field in new[] { "player2", "ShortRangeObj1", "MidRangeObj" })
+		{
+			System.Reflection.FieldInfo f = handler.GetField(field);
+			if (f != null) f.SetValue(hiter, Host.FindAny(field == "player2" ? "Player" : field == "ShortRangeObj1" ? "ShortRange" : "MidRange").transform);
+		}
+		if (root == typeof(Bull_AIScript)) target.GetComponent<Bull_AIScript>().enabled = false;
+		if (root == typeof(New_AIScriptDog)) target.GetComponent<New_AIScriptDog>().Target = Host.FindAny("Player").transform;
+		Hit_Rocket.RocketReload = false;
+		Fire();
+		Assert.True(Printed(printed), printed);
+		Assert.Equal(handler == typeof(Hit_Rocket), Hit_Rocket.RocketReload);
+	}
 }
