@@ -219,4 +219,157 @@ public class MissionTests : SceneTest
 		Assert.True(Printed(printed), printed);
 		Assert.Equal(handler == typeof(Hit_Rocket), Hit_Rocket.RocketReload);
 	}
+
+	[Fact]
+	public void SniperScopeZoomsTheViewAndBack()
+	{
+		Rig(4);
+		Host.FindAny("SniperGun").GetComponent<GunScript>().ZoomFOVLists = new[] { 20f, 10f };
+		Camera cam = Host.FindAny("Main Camera").camera;
+		Host.Run(2);
+		Host.Click(300, 550);
+		Host.Run(40);
+		Assert.InRange(cam.fieldOfView, 16f, 16.1f);
+		Assert.True(Drawn("Texture (224,64 512x512) image=CrosshairZoom"));
+		Assert.False(Host.FindAny("The_Last_Stand_Sniper_V04_The_Last_Stand_Sniper_Body").renderer.enabled);
+		Host.Click(300, 550);
+		Host.Run(20);
+		Assert.InRange(cam.fieldOfView, 59.9f, 60f);
+		Assert.False(Drawn("image=CrosshairZoom"));
+	}
+
+	[Theory]
+	[InlineData(1, "Pistol_Reload")]
+	[InlineData(2, "ShotGun_Reload")]
+	[InlineData(3, "Rifle_Reload")]
+	[InlineData(4, "Magazine Reload")]
+	[InlineData(5, "MiniGun_Reload")]
+	public void ReloadButtonRefillsTheMagazineAfterItsClip(int gun, string clip)
+	{
+		Rig(gun);
+		int[] full = { 12, 10, 16, 12, 25 };
+		Fire();
+		Host.Click(890, 430);
+		Host.Run(2);
+		int[] now = { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
+		Assert.Equal(gun == 2 ? full[1] - 1 : full[gun - 1], now[gun - 1]); // the shotgun loads its shells first
+		Host.Run(40);
+		now = new[] { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
+		Assert.Equal(full[gun - 1], now[gun - 1]);
+		Assert.True(Printed("animation " + Guns[gun - 1] + ": " + clip));
+	}
+
+	[Fact]
+	public void AmmoCountAndCrosshairShowInPlayNotWhileReloading()
+	{
+		Rig();
+		Fire();
+		Assert.True(Drawn("Label (845,52 35x24) \"11\""));
+		Assert.True(Drawn("Label (880,52 35x24) \"/12\""));
+		Assert.True(Drawn("image=Textures/point/pistal_2"));
+		Host.Click(890, 430);
+		Host.Run(2);
+		Assert.True(Drawn("\"12\" style=bulletGUIStyle"));
+		Assert.False(Drawn("image=Textures/point/pistal_2"));
+		Host.Run(40);
+		Assert.True(Drawn("image=Textures/point/pistal_2"));
+	}
+
+	[Theory]
+	[InlineData(1, 2)]
+	[InlineData(0, 1)]
+	public void GunWindowPicksAGunLockedGunsByTheirKey(int shotGunKey, int picked)
+	{
+		Rig();
+		PlayerPrefs.SetInt("ShotGun", shotGunKey);
+		Host.Run(2);
+		Host.Click(30, 320);
+		Host.Run(2);
+		Assert.True(Drawn("Window (0,0 2048x1536) \"Guns\""));
+		Assert.Equal(shotGunKey == 0, Drawn("Texture (200,215 50x50) image=Textures/InGameGUI/Ingame960pngs/LOCK_TEXTURE"));
+		Host.Click(220, 190);
+		Host.Run(2);
+		Assert.Equal(picked, PlayerPrefs.GetInt("WhichGunSelected"));
+		Assert.Equal(picked == 2, Host.FindAny("Shotgun_Animations").activeSelf);
+		Assert.Equal(picked == 1, Host.FindAny("Pistol_Animations").activeSelf);
+	}
+
+	[Fact]
+	public void GrenadeIsThrownAtThePointKillsInItsRadiusAndTheGunComesBack()
+	{
+		Rig();
+		PlayerPrefs.SetInt("grenadeFinalCounter", 2);
+		PlayerPrefs.SetInt("Grenade_1", 2);
+		Host.Run(2);
+		Host.Click(98, 508);
+		Host.Run(2);
+		Assert.True(Printed("animation Pistol_Animations: Pistol_Down"));
+		Assert.Equal(1, PlayerPrefs.GetInt("grenadeFinalCounter"));
+		Assert.Equal(1, PlayerPrefs.GetInt("Grenade_1"));
+		Host.Run(40);
+		Assert.Equal(1, New_AIScript.NumberZombieKilled);
+		Assert.True(Printed("destroyed Zombie"));
+		Assert.True(Printed("sound Player: Sound/Last Stand Sounds/grenadeexplosion"));
+		Assert.True(Printed("animation Pistol_Animations: Pistol_EnterScreen"));
+	}
+
+	[Theory]
+	[InlineData(80, 140, "SpeedBulletFlag", "SLOW_TIMER_TEXTURE")]
+	[InlineData(220, 190, "StopFlag", "Stop_TUXTURE")]
+	[InlineData(260, 325, "ShieldFlag", "Shield_TEXTURE")]
+	[InlineData(80, 490, "infiniteammo", "Infinity_TEXTURE")]
+	public void PowerUpStartsShowsItsTimeAndEnds(float x, float y, string flag, string icon)
+	{
+		System.Reflection.FieldInfo on = typeof(WeaponsScript).GetField(flag);
+		Rig();
+		Host.Run(2);
+		Host.Click(30, 170);
+		Host.Run(2);
+		Assert.True(Drawn("Window (0,0 2048x1536) \"PowerUps\""));
+		Host.Click(x, y);
+		Host.Run(2);
+		Assert.True((bool)on.GetValue(null));
+		Assert.True(Drawn("Texture (835,85 35x35) image=Textures/InGameGUI/POWERUP_TEXTURE/" + icon));
+		Host.Run(60);
+		Assert.True(Drawn("\"  8\""));
+		Host.Run(250);
+		Assert.False((bool)on.GetValue(null));
+		Assert.False(Drawn(icon));
+	}
+
+	[Fact]
+	public void AirStrikeDropsBombsForTenSeconds()
+	{
+		Rig();
+		Host.Run(2);
+		Host.Click(30, 170);
+		Host.Run(2);
+		Host.Click(220, 460);
+		Host.Run(2);
+		Assert.True(Drawn("image=Textures/InGameGUI/POWERUP_TEXTURE/Air_StrikeTexture"));
+		Host.Run(400);
+		int drops = Host.Lines.Count(l => l.Contains("created AirStrike(Clone)"));
+		Assert.InRange(drops, 15, 18);
+		Assert.True(Printed("destroyed AirStrike(Clone)"));
+		Host.Run(100);
+		Assert.Equal(drops, Host.Lines.Count(l => l.Contains("created AirStrike(Clone)")));
+		Assert.False(Drawn("Air_StrikeTexture"));
+	}
+
+	[Fact]
+	public void TwoKillsInARowMakeAComboAndItsXP()
+	{
+		Rig();
+		WeaponsScript.Combokill_On = true;
+		Zombie("Zombie2", 15);
+		Fire();
+		Host.Run(150);
+		Host.Click(FireX, FireY);
+		Host.RunUntil(() => WeaponsScript.ComboKill_Counter == 2, 200);
+		Host.Run(1);
+		Assert.True(Drawn("\"2 X\""));
+		Assert.True(Host.RunUntil(() => WeaponsScript.ComboKill_XPGained == 14, 250));
+		Host.Run(2);
+		Assert.True(Drawn("\"+ 14 XP\""));
+	}
 }
