@@ -372,4 +372,155 @@ public class MissionTests : SceneTest
 		Host.Run(2);
 		Assert.True(Drawn("\"+ 14 XP\""));
 	}
+
+	/// <summary>Starts play, then switches to a screen the way the mission's other scripts do.</summary>
+	void Screen(WeaponsScript.GameState_INGame_LastStand state)
+	{
+		Host.Run(2);
+		WeaponsScript.enumINGameObject = state;
+		Host.Run(3);
+	}
+
+	[Theory]
+	[InlineData(5, 275, "LastStand_Map", 6, 6, WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION)]
+	[InlineData(5, 715, null, 5, 6, WeaponsScript.GameState_INGame_LastStand.NEXT_MISSION)]
+	[InlineData(3, 715, null, 5, 4, WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)]
+	[InlineData(30, 715, null, 5, 30, WeaponsScript.GameState_INGame_LastStand.CREDITS_ON_GAMECOMPLETE)]
+	[InlineData(5, 494, "14", 6, 5, WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION)]
+	public void MissionCompleteSavesCoinsAndXPOnceThenMapNextOrReplay(int mission, float x, string level, int levelSelection, int counter, WeaponsScript.GameState_INGame_LastStand state)
+	{
+		Rig(1, mission);
+		PlayerPrefs.SetInt("PlayerPref_COINS_GAINED", 100);
+		PlayerPrefs.SetInt("PlayerPref_XP_GAINED", 490);
+		PlayerPrefs.SetInt("LEVEL_SELECTION", 5);
+		WeaponsScript.OnlyOnceLanteRix = true;
+		Host.Run(2);
+		WeaponsScript.COINS_GAINED = 30;
+		WeaponsScript.XP_GAINED = 20;
+		Screen(WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION);
+		Assert.Equal(130, PlayerPrefs.GetInt("PlayerPref_COINS_GAINED"));
+		Assert.Equal(10, PlayerPrefs.GetInt("PlayerPref_XP_GAINED"));
+		Assert.Equal(1, PlayerPrefs.GetInt("XpOutOff"));
+		Assert.True(Drawn("\"COINS GAINED:30\""));
+		Host.Click(x, 567);
+		Host.Run(2);
+		Assert.Equal(level, Host.LevelRequested);
+		Assert.Equal(levelSelection, PlayerPrefs.GetInt("LEVEL_SELECTION"));
+		Assert.Equal(counter, SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter);
+		if (level == null) Assert.Equal(state, WeaponsScript.enumINGameObject);
+	}
+
+	[Theory]
+	[InlineData(275, "LastStand_Map")]
+	[InlineData(715, "14")]
+	public void MissionFailedStopsTimeThenMapOrReplay(float x, string level)
+	{
+		Rig(1, 4);
+		Screen(WeaponsScript.GameState_INGame_LastStand.FAILED_MISSION);
+		Assert.True(Drawn("\"MISSION FAILED\""));
+		Host.Run(80);
+		Assert.Equal(0f, Time.timeScale);
+		Assert.Single(Host.Lines, l => l.Contains("logEvent(Mission Failed4)"));
+		Host.Click(x, 567);
+		Host.Run(2);
+		Assert.Equal(level, Host.LevelRequested);
+	}
+
+	[Theory]
+	[InlineData(2, 300, "DesertScene")]
+	[InlineData(12, 300, "Mission_2")]
+	[InlineData(19, 300, "HeliCopter_Snow")]
+	[InlineData(22, 300, "Desert_SnowScene")]
+	[InlineData(22, 675, "LastStand_Map")]
+	public void BriefingStartLoadsTheMissionScene(int mission, float x, string level)
+	{
+		Rig(1, mission);
+		PlayerPrefs.SetInt("LEVEL_SELECTION", 1);
+		Screen(WeaponsScript.GameState_INGame_LastStand.NEXT_MISSION);
+		GunScript.BulletCount = 3;
+		Host.Click(x, 580);
+		Host.Run(2);
+		Assert.Equal(level, Host.LevelRequested);
+		Assert.Equal(mission, PlayerPrefs.GetInt("LEVEL_SELECTION"));
+		Assert.Equal(x < 500 ? 12 : 3, GunScript.BulletCount);
+	}
+
+	[Fact]
+	public void PauseResumesAndOpensTheSettings()
+	{
+		Rig();
+		Host.Run(2);
+		Host.Click(30, 30);
+		Host.Run(2);
+		Assert.Equal(0f, Time.timeScale);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.INGamePause, WeaponsScript.enumINGameObject);
+		Assert.True(Printed("logEvent(Pause Game)"));
+		Host.Click(480, 115);
+		Host.Run(2);
+		Assert.Equal(1f, Time.timeScale);
+		Host.Pause(true);
+		Host.Run(2);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.INGamePause, WeaponsScript.enumINGameObject);
+		Host.Click(480, 330);
+		Host.Run(2);
+		Host.Click(731, 342);
+		Host.Run(2);
+		Assert.Equal(2, PlayerPrefs.GetInt("IngameSoundon"));
+		Host.Click(290, 557);
+		Host.Run(2);
+		Host.Click(480, 540);
+		Host.Run(2);
+		Assert.Equal("LastStand_Map", Host.LevelRequested);
+	}
+
+	[Fact]
+	public void BackKeyOpensTheQuitPopup()
+	{
+		Rig();
+		Host.Run(2);
+		Host.Key(KeyCode.Escape);
+		Host.Run(2);
+		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.GAME_QUIT, WeaponsScript.enumINGameObject);
+		Assert.Equal(0f, Time.timeScale);
+		Host.Click(655, 342);
+		Host.Run(2);
+		Assert.Equal(1f, Time.timeScale);
+		Host.Key(KeyCode.Escape);
+		Host.Run(2);
+		Host.Click(385, 342);
+		Host.Run(2);
+		Assert.Equal("LastStand_Map", Host.LevelRequested);
+	}
+
+	[Fact]
+	public void EndCreditsScrollAndGoBackToTheMap()
+	{
+		Rig(1, 30);
+		Screen(WeaponsScript.GameState_INGame_LastStand.CREDITS_ON_GAMECOMPLETE);
+		float y = ws.Ypos1;
+		Host.Run(10);
+		Assert.True(ws.Ypos1 < y);
+		Host.Click(310, 587);
+		Host.Run(2);
+		Assert.Equal("LastStand_Map", Host.LevelRequested);
+	}
+
+	[Fact]
+	public void SniperShotIsFollowedByTheBulletCameraUpToItsTarget()
+	{
+		Rig(4);
+		Camera main = Host.FindAny("Main Camera").camera;
+		GameObject follow = Host.Create("FollowCam", typeof(Camera), typeof(FollowCamBehaviour));
+		follow.GetComponent<FollowCamBehaviour>().MainCam = main;
+		Fire(2);
+		Assert.True(FollowCamBehaviour.isFollow);
+		Assert.False(main.enabled);
+		Assert.True(follow.camera.enabled);
+		Host.Run(20);
+		Assert.InRange(follow.transform.position.z, 5f, 9.5f);
+		Assert.True(Host.RunUntil(() => !FollowCamBehaviour.isFollow, 20));
+		Host.Run(1);
+		Assert.True(main.enabled);
+		Assert.False(follow.camera.enabled);
+	}
 }
