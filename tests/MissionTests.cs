@@ -26,8 +26,9 @@ public class MissionTests : SceneTest
 		GameObject bullets = Host.CreatePrefab("Bullets", typeof(AS_Bullet)), flash = Host.CreatePrefab("Flash");
 		GameObject grenade = Host.CreatePrefab("Grenade", typeof(Grenade), typeof(AudioSource));
 		grenade.GetComponent<Grenade>().blastParticle = flash;
-		ws = Host.Create("Player", typeof(WeaponsScript), typeof(CameraControllerScript), typeof(AudioSource)).GetComponent<WeaponsScript>();
+		ws = Host.Create("Player", typeof(WeaponsScript), typeof(CameraControllerScript), typeof(AudioSource), typeof(BoxCollider)).GetComponent<WeaponsScript>();
 		ws.tag = "Player";
+		ws.GetComponent<BoxCollider>().center = new Vector3(0, 0, -2); // behind the camera
 		GameObject cam = Host.Create("Player/Main Camera", typeof(Camera), typeof(LeanTweenManager), typeof(NsRenderManager));
 		cam.tag = "MainCamera";
 		foreach (string name in Guns)
@@ -413,10 +414,14 @@ public class MissionTests : SceneTest
 	[Theory]
 	[InlineData(275, "LastStand_Map")]
 	[InlineData(715, "14")]
-	public void MissionFailedStopsTimeThenMapOrReplay(float x, string level)
+	public void TruckContactFailsTheMissionTimeStopsThenMapOrReplay(float x, string level)
 	{
 		Rig(1, 4);
-		Screen(WeaponsScript.GameState_INGame_LastStand.FAILED_MISSION);
+		GameObject truck = Host.Create("Truck", typeof(BoxCollider), typeof(Rigidbody));
+		truck.tag = "Vehicle";
+		truck.transform.position = new Vector3(0, 0, -2);
+		truck.rigidbody.useGravity = false;
+		Host.Run(3);
 		Assert.True(Drawn("\"MISSION FAILED\""));
 		Host.Run(80);
 		Assert.Equal(0f, Time.timeScale);
