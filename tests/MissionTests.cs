@@ -67,8 +67,9 @@ public class MissionTests : SceneTest
 	/// <summary>A slow zombie at z with a body collider on the line of fire and a head collider above it.</summary>
 	static New_AIScript Zombie(string name, float z)
 	{
-		New_AIScript ai = Host.Create(name, typeof(New_AIScript), typeof(Animation), typeof(AudioSource), typeof(NavMeshAgent)).GetComponent<New_AIScript>();
+		New_AIScript ai = Host.Create(name, typeof(New_AIScript), typeof(Animation), typeof(AudioSource), typeof(NavMeshAgent), typeof(BoxCollider)).GetComponent<New_AIScript>();
 		ai.transform.position = new Vector3(0, 0.5f, z);
+		ai.GetComponent<BoxCollider>().center = new Vector3(0, 0, 1); // behind its body
 		ai.player2 = Host.FindAny("Player").transform;
 		ai.ShortRangeObj1 = Host.FindAny("ShortRange").transform;
 		ai.MidRangeObj = Host.FindAny("MidRange").transform;
@@ -85,6 +86,12 @@ public class MissionTests : SceneTest
 		T hiter = go.GetComponent<T>();
 		hiter.RootObject = root;
 		return hiter;
+	}
+
+	// No script may throw on the way.
+	public override void Dispose()
+	{
+		Assert.DoesNotContain(Host.Lines, l => l.Contains("error:"));
 	}
 
 	static bool Drawn(string what) { return Host.Draws.Any(d => d.ToString().Contains(what)); }
