@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>Mission play: the player rig of a Last Stand scene with WeaponsScript, its five guns and a
-/// zombie 10 units ahead (the same scene as Play/mission.args).</summary>
+/// zombie 10 units ahead (the objects of Play/mission.args, less its spawner with held waves).</summary>
 public class MissionTests : SceneTest
 {
 	// Gun objects by the key WhichGunSelected - 1.
@@ -11,9 +11,9 @@ public class MissionTests : SceneTest
 	WeaponsScript ws;
 
 	/// <summary>The scene of a mission (jobs.md 1.3), started with the gun of key WhichGunSelected.</summary>
-	WeaponsScript Rig(int gun = 1, int mission = 1, string level = "DesertScene")
+	WeaponsScript Rig(int gun = 1, int mission = 1)
 	{
-		Host.LevelName = level;
+		Host.LevelName = "DesertScene";
 		Host.LevelIndex = 14;
 		Host.Reset();
 		PlayerPrefs.SetInt("WhichGunSelected", gun);
