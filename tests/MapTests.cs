@@ -325,7 +325,9 @@ public class MapTests : SceneTest
 		New_AIScript.NumberZombieKilled = 9;
 		Hit_Head.HeadShotCount = 3;
 		BuildMap();
+		Time.timeScale = 0f;
 		Host.Run(1);
+		Assert.Equal(1f, Time.timeScale);
 		Assert.Equal(100f, WeaponsScript.health);
 		Assert.Equal(18, VehicleScript.NumberOfTruck);
 		Assert.Equal(25, GunScript.BulletCount_Turret);
