@@ -226,12 +226,6 @@ public class Hit_Body : AS_BulletHiter {
             AddAudio(hit.point);
             base.OnHit(hit, bullet);
         }
-        if (hit.collider.gameObject.tag == "Bull")
-        {
-            RootObject.GetComponent<BullScript>().Hurt_Bull_AnimationPlay();
-            AddAudio(hit.point);
-            base.OnHit(hit, bullet);
-        }
         
     }
 }

@@ -305,9 +305,11 @@ public class HighwayTests : SceneTest
 	{
 		Rig();
 		GameObject bull = Spawn("Bull", 10);
+		PlayerPrefs.SetInt("IngameSoundon", 1);
 		Shoot(3, bull);
 		Host.Run(30);
 		Assert.Equal(30, bull.GetComponent<BullScript>().hp);
+		Assert.Single(Host.Lines, l => l.Contains("sound HitSound"));
 		Shoot(3, bull);
 		Host.Run(3);
 		Assert.Equal(-40, bull.GetComponent<BullScript>().hp);
