@@ -1640,13 +1640,13 @@ public class WeaponsScript : MonoBehaviour
 					}
 					
 					// After finishing missions 3, 13 and 19 (the counter is now 4, 14 or 20), a
-					// poll is offered first when online. Offline, the game goes straight to the
-					// briefing.
+					// poll is offered first when online and one is ready. Otherwise the game goes
+					// straight to the briefing.
 					if(SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter == 4 || 
 					SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter == 14 ||  
 						SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter == 20 ){
 						
-						if(Application.internetReachability != NetworkReachability.NotReachable)
+						if(Application.internetReachability != NetworkReachability.NotReachable && LasStandLanteRix_Manager.SharedInstance.isPollReadyToshow)
 						{
 							if(OnlyOnceLanteRix == true && Application.internetReachability != NetworkReachability.NotReachable)
 							{

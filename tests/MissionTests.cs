@@ -392,7 +392,6 @@ public class MissionTests : SceneTest
 	[Theory]
 	[InlineData(5, 275, "LastStand_Map", 6, 6, WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION)]
 	[InlineData(5, 715, null, 5, 6, WeaponsScript.GameState_INGame_LastStand.NEXT_MISSION)]
-	[InlineData(3, 715, null, 5, 4, WeaponsScript.GameState_INGame_LastStand.LANTERIX_LASTSTAND)]
 	[InlineData(30, 715, null, 5, 30, WeaponsScript.GameState_INGame_LastStand.CREDITS_ON_GAMECOMPLETE)]
 	[InlineData(5, 494, "14", 6, 5, WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION)]
 	public void MissionCompleteSavesCoinsAndXPOnceThenMapNextOrReplay(int mission, float x, string level, int levelSelection, int counter, WeaponsScript.GameState_INGame_LastStand state)

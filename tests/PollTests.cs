@@ -114,12 +114,14 @@ public class PollTests : SceneTest
 		Assert.Equal(4, PlayerPrefs.GetInt("session"));
 	}
 
-	[Fact]
-	public void OfflineGoesStraightToTheBriefing()
+	[Theory]
+	[InlineData(NetworkReachability.NotReachable, true)]
+	[InlineData(NetworkReachability.ReachableViaLocalAreaNetwork, false)]
+	public void OfflineOrWithNoPollReadyGoesStraightToTheBriefing(NetworkReachability network, bool polls)
 	{
-		Host.Reachability = NetworkReachability.NotReachable;
+		Host.Reachability = network;
 		Host.Reset();
-		Polls(Choice);
+		if (polls) Polls(Choice);
 		FinishMissionThreeAndGoOn();
 		Assert.Null(GameObject.Find("PelvenorUI"));
 		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.NEXT_MISSION, WeaponsScript.enumINGameObject);
