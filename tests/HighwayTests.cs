@@ -48,7 +48,7 @@ public class HighwayTests : SceneTest
 	/// muzzle prefab, and the object's own transform for its model, gun and explosion points.</summary>
 	static void Wire(GameObject root)
 	{
-		foreach (MonoBehaviour mb in root.GetComponentsInChildren<MonoBehaviour>(true))
+		foreach (MonoBehaviour mb in root.GetComponentsInChildren<MonoBehaviour>())
 			foreach (FieldInfo f in mb.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
 			{
 				string to;

@@ -15,9 +15,4 @@ public class LTRect
 		this.width = width;
 		this.height = height;
 	}
-
-	public Rect rect
-	{
-		get { return new Rect(x, y, width, height); }
-	}
 }

@@ -54,8 +54,6 @@ public static class PollServer
 
 	private static readonly string[] boolKeys = { "active", "deleted", "mandatory", "randomOrder" };
 
-	private static string lastDeviceId = "";
-
 	// Request keys read: "deviceId" (polls it answered are left out), "sessionId" and "session"
 	// (copied into each poll given). Others a client sends (appId, appVersion, level,
 	// timeSinceInstall, userType) are accepted and do not narrow the choice.
@@ -69,7 +67,6 @@ public static class PollServer
 		string message;
 		lock (Responses)
 		{
-			lastDeviceId = deviceId;
 			List<object> polls = ReadPolls(out message);
 			HashSet<string> answered = Answered();
 			foreach (object entry in polls)
@@ -111,12 +108,6 @@ public static class PollServer
 		reply["count"] = given.Count;
 		reply["polls"] = given;
 		return Json.Serialize(reply);
-	}
-
-	// Records a response from the device of the latest request.
-	public static void RecordResponse(string pollId, string response)
-	{
-		RecordResponse(lastDeviceId, pollId, response);
 	}
 
 	public static void RecordResponse(string deviceId, string pollId, string response)

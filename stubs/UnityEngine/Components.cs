@@ -19,7 +19,6 @@ namespace UnityEngine
 	public class Material : Object
 	{
 		public Texture mainTexture { get; set; }
-		public Color color = Color.white;
 	}
 
 	/// <summary>A blank placeholder clip: its length is the host's ClipLength setting.</summary>
@@ -39,7 +38,6 @@ namespace UnityEngine
 		public float time;
 		public float speed = 1f;
 		public float length = Host.ClipLength;
-		public WrapMode wrapMode;
 		public bool enabled;
 
 		public float normalizedSpeed
@@ -52,22 +50,20 @@ namespace UnityEngine
 	public class Animation : Behaviour, IEnumerable
 	{
 		public AnimationClip clip;
-		public bool playAutomatically = true;
-		public WrapMode wrapMode;
 		Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState>();
 
 		internal override void OnCloned()
 		{
 			Dictionary<string, AnimationState> copy = new Dictionary<string, AnimationState>();
 			foreach (KeyValuePair<string, AnimationState> s in states)
-				copy[s.Key] = new AnimationState { name = s.Value.name, speed = s.Value.speed, length = s.Value.length, wrapMode = s.Value.wrapMode };
+				copy[s.Key] = new AnimationState { name = s.Value.name, speed = s.Value.speed, length = s.Value.length };
 			states = copy;
 		}
 
 		AnimationState State(string name)
 		{
 			AnimationState s;
-			if (!states.TryGetValue(name, out s)) states[name] = s = new AnimationState { name = name, wrapMode = wrapMode };
+			if (!states.TryGetValue(name, out s)) states[name] = s = new AnimationState { name = name };
 			return s;
 		}
 
@@ -112,7 +108,7 @@ namespace UnityEngine
 			{
 				if (!s.enabled) continue;
 				s.time += deltaTime * s.speed;
-				if (s.wrapMode != WrapMode.Loop && s.wrapMode != WrapMode.PingPong && s.wrapMode != WrapMode.ClampForever && (s.time >= s.length || s.time < 0))
+				if (s.time >= s.length || s.time < 0)
 				{
 					s.enabled = false;
 					s.time = 0;
@@ -159,7 +155,6 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public float fieldOfView = 60f;
-		public float nearClipPlane = 0.3f;
 
 		/// <summary>The enabled camera tagged "MainCamera".</summary>
 		public static Camera main
@@ -198,11 +193,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class Light : Behaviour
-	{
-		public float intensity = 1f;
-		public Color color = Color.white;
-	}
+	public class Light : Behaviour { }
 
 	public class Renderer : Component
 	{
@@ -246,8 +237,6 @@ namespace UnityEngine
 			particles.Add(energy);
 		}
 
-		public void Emit(int count) { for (int i = 0; i < count; i++) particles.Add(Random.Range(minEnergy, maxEnergy)); }
-
 		public void ClearParticles() { particles.Clear(); }
 
 		internal override void EngineUpdate(float deltaTime, float unscaledDeltaTime)
@@ -279,7 +268,6 @@ namespace UnityEngine
 	{
 		public float speed = 3.5f;
 		public float stoppingDistance;
-		public float angularSpeed = 120f;
 		Vector3 destinationValue;
 		bool hasDestination;
 
@@ -288,8 +276,6 @@ namespace UnityEngine
 			get { return destinationValue; }
 			set { destinationValue = value; hasDestination = true; }
 		}
-
-		public float remainingDistance { get { return hasDestination ? Vector3.Distance(transform.position, destinationValue) : 0f; } }
 
 		internal override void EngineUpdate(float deltaTime, float unscaledDeltaTime)
 		{
@@ -307,10 +293,8 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;
-		public Vector3 angularVelocity;
 		public float mass = 1f;
 		public bool useGravity = true;
-		public bool isKinematic;
 
 		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
 
@@ -327,7 +311,7 @@ namespace UnityEngine
 
 		internal override void EngineFixedUpdate(float deltaTime)
 		{
-			if (isKinematic || deltaTime <= 0) return;
+			if (deltaTime <= 0) return;
 			if (useGravity) velocity += Physics.gravity * deltaTime;
 			transform.position = transform.position + velocity * deltaTime;
 		}

@@ -18,22 +18,12 @@ namespace UnityEngine
 		public string name = "";
 		public GUIStyleState normal = new GUIStyleState();
 		public GUIStyleState active = new GUIStyleState();
-		public GUIStyleState hover = new GUIStyleState();
 		public int fontSize;
 		public FontStyle fontStyle;
 		public TextAnchor alignment;
 		public TextClipping clipping;
 		public Font font;
-		public bool wordWrap;
 
-		public GUIStyle() { }
-		public GUIStyle(GUIStyle other)
-		{
-			name = other.name;
-			normal = new GUIStyleState { textColor = other.normal.textColor, background = other.normal.background };
-			active = new GUIStyleState { textColor = other.active.textColor, background = other.active.background };
-			fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment; clipping = other.clipping; font = other.font;
-		}
 	}
 
 	public class GUIContent
@@ -128,7 +118,6 @@ namespace UnityEngine
 		public static void Label(Rect position, string text) { Record("Label", position, text, null, null); }
 		public static void Label(Rect position, string text, GUIStyle style) { Record("Label", position, text, style, null); }
 		public static void Label(Rect position, Texture image) { Record("Label", position, null, null, image); }
-		public static void Box(Rect position, string text) { Record("Box", position, text, null, null); }
 
 		public static bool Button(Rect position, string text) { return Hit(Record("Button", position, text, null, null).Screen); }
 		public static bool Button(Rect position, string text, GUIStyle style) { return Hit(Record("Button", position, text, style, null).Screen); }
@@ -190,8 +179,6 @@ namespace UnityEngine
 			GUI.layoutY += 25;
 			return GUI.Button(r, text);
 		}
-
-		public static bool Button(string text, params GUILayoutOption[] options) { return Button(new GUIContent(text), options); }
 
 		public static void Space(float pixels) { GUI.layoutY += pixels; }
 	}

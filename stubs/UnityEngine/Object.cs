@@ -107,7 +107,7 @@ namespace UnityEngine
 			return found.ToArray();
 		}
 
-		public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component
+		internal T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component
 		{
 			List<T> found = new List<T>();
 			Collect(transform, found, includeInactive);
@@ -189,7 +189,7 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isActiveAndEnabled { get { return enabledValue && go != null && go.activeInHierarchy; } }
+		internal bool isActiveAndEnabled { get { return enabledValue && go != null && go.activeInHierarchy; } }
 	}
 
 	public class Transform : Component, IEnumerable
@@ -250,12 +250,6 @@ namespace UnityEngine
 		public Transform GetChild(int index) { return children[index]; }
 		public IEnumerator GetEnumerator() { return new List<Transform>(children).GetEnumerator(); }
 
-		public Transform Find(string childName)
-		{
-			foreach (Transform c in children) if (c.name == childName) return c;
-			return null;
-		}
-
 		public Vector3 TransformPoint(Vector3 p)
 		{
 			Vector3 s = lossyScale;
@@ -271,7 +265,6 @@ namespace UnityEngine
 
 		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
 		public Vector3 TransformDirection(float x, float y, float z) { return rotation * new Vector3(x, y, z); }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
 
 		public void Translate(Vector3 translation) { position += TransformDirection(translation); }
 

@@ -109,8 +109,6 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		public Vector3 point { get; internal set; }
-		public Vector3 normal { get; internal set; }
-		public float distance { get; internal set; }
 		public Collider collider { get; internal set; }
 		public Transform transform { get { return collider != null ? collider.transform : null; } }
 	}
@@ -126,7 +124,6 @@ namespace UnityEngine
 		public GameObject gameObject { get { return collider != null ? collider.gameObject : null; } }
 		public Transform transform { get { return collider != null ? collider.transform : null; } }
 		public ContactPoint[] contacts { get; internal set; }
-		public Vector3 relativeVelocity { get; internal set; }
 	}
 
 	public static class Physics
@@ -163,7 +160,7 @@ namespace UnityEngine
 				if (t < 0 || t > distance || t >= best) continue;
 				best = t;
 				Vector3 p = origin + dir * t;
-				hitInfo = new RaycastHit { point = p, distance = t, collider = c, normal = -dir };
+				hitInfo = new RaycastHit { point = p, collider = c };
 			}
 			return hitInfo.collider != null;
 		}
@@ -244,9 +241,7 @@ namespace UnityEngine
 		static Collision MakeCollision(Collider self, Collider other)
 		{
 			Vector3 point = other.ClosestPoint(self.transform.position);
-			Rigidbody ra = self.GetComponent<Rigidbody>(), rb = other.GetComponent<Rigidbody>();
-			Vector3 rel = (rb != null ? rb.velocity : Vector3.zero) - (ra != null ? ra.velocity : Vector3.zero);
-			return new Collision { collider = other, contacts = new[] { new ContactPoint { point = point } }, relativeVelocity = rel };
+			return new Collision { collider = other, contacts = new[] { new ContactPoint { point = point } } };
 		}
 
 		static void Deliver(Collider self, string message, object arg)

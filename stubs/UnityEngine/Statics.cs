@@ -24,8 +24,6 @@ namespace UnityEngine
 		public static int Range(int min, int max) { return min >= max ? min : generator.Next(min, max); }
 
 		public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
-
-		public static float value { get { return (float)generator.NextDouble(); } }
 	}
 
 	public struct Touch
@@ -167,7 +165,6 @@ namespace UnityEngine
 		public static void SetString(string key, string value) { Set(key, value); }
 		public static bool HasKey(string key) { return values.ContainsKey(key); }
 		public static void DeleteKey(string key) { values.Remove(key); Save(); }
-		public static void DeleteAll() { values.Clear(); Save(); }
 	}
 
 	public static class Resources
@@ -203,7 +200,6 @@ namespace UnityEngine
 	{
 		public static float fogEndDistance { get; set; }
 		public static Material skybox { get; set; }
-		public static bool fog { get; set; }
 	}
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -225,7 +221,6 @@ namespace UnityEngine
 	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
-	public enum WrapMode { Once = 1, Loop = 2, PingPong = 4, Default = 0, ClampForever = 8 }
 
 	public enum KeyCode
 	{
