@@ -110,9 +110,15 @@ static class Program
 		throw new ArgumentException("no component " + name);
 	}
 
+	/// <summary>The numbers of a list such as 1,2,3 (or x,y:x2,y2 with both separators).</summary>
+	static float[] Numbers(string s, params char[] separators)
+	{
+		return s.Split(separators.Length == 0 ? new[] { ',' } : separators).Select(x => float.Parse(x, Inv)).ToArray();
+	}
+
 	static Vector3 ParseVector(string s)
 	{
-		float[] n = s.Split(',').Select(x => float.Parse(x, Inv)).ToArray();
+		float[] n = Numbers(s);
 		return new Vector3(n[0], n[1], n.Length > 2 ? n[2] : 0f);
 	}
 
@@ -174,7 +180,7 @@ static class Program
 		if (type == typeof(int)) return int.Parse(value, Inv);
 		if (type == typeof(float)) return float.Parse(value, Inv);
 		if (type == typeof(Vector3)) return ParseVector(value);
-		if (type == typeof(Rect)) { float[] r = value.Split(',').Select(x => float.Parse(x, Inv)).ToArray(); return new Rect(r[0], r[1], r[2], r[3]); }
+		if (type == typeof(Rect)) { float[] r = Numbers(value); return new Rect(r[0], r[1], r[2], r[3]); }
 		if (type.IsEnum) return Enum.Parse(type, value);
 		throw new ArgumentException("can't set a " + type.Name + " from the command line");
 	}
@@ -187,15 +193,15 @@ static class Program
 		switch (option)
 		{
 			case "--click":
-				float[] c = value.Split(',').Select(x => float.Parse(x, Inv)).ToArray();
+				float[] c = Numbers(value);
 				Host.Click(c[0], c[1], frame);
 				break;
 			case "--touch":
-				float[] t = value.Split(',').Select(x => float.Parse(x, Inv)).ToArray();
+				float[] t = Numbers(value);
 				Host.Touch(t[0], t[1], frame);
 				break;
 			case "--mouse":
-				float[] m = value.Split(':', ',').Select(x => float.Parse(x, Inv)).ToArray();
+				float[] m = Numbers(value, ':', ',');
 				Host.Drag(m[0], m[1], m[2], m[3], frame);
 				break;
 			case "--key": Host.Key((KeyCode)Enum.Parse(typeof(KeyCode), value), frame); break;

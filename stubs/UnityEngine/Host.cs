@@ -44,9 +44,8 @@ namespace UnityEngine
 		/// <summary>Starts a new scene: no objects (the old scene's prefabs are gone too), time 0, the settings applied, PlayerPrefs read from PrefsFile.</summary>
 		public static void Reset()
 		{
-			foreach (GameObject go in scene.ToArray()) { foreach (Component c in go.components) c.destroyed = true; go.destroyed = true; }
+			foreach (GameObject go in allObjects) { foreach (Component c in go.components) c.destroyed = true; go.destroyed = true; }
 			scene.Clear();
-			foreach (GameObject go in allObjects) go.destroyed = true;
 			allObjects.Clear();
 			pendingAwake.Clear();
 			destroyQueue.Clear();
@@ -132,7 +131,6 @@ namespace UnityEngine
 		internal static void Register(GameObject go)
 		{
 			go.inScene = !creatingPrefab;
-			allObjects.RemoveAll(o => o.destroyed);
 			allObjects.Add(go);
 			if (go.inScene)
 			{
@@ -150,11 +148,7 @@ namespace UnityEngine
 			FillSerializedFields(c);
 			go.components.Add(c);
 			MonoBehaviour mb = c as MonoBehaviour;
-			if (mb != null && go.inScene)
-			{
-				if (inFrame) Wake(mb);
-				else pendingAwake.Add(mb);
-			}
+			if (mb != null && go.inScene) QueueWake(mb);
 			return c;
 		}
 
@@ -240,6 +234,7 @@ namespace UnityEngine
 			finally
 			{
 				inFrame = false;
+				PlayerPrefs.SaveChanges();
 			}
 		}
 
@@ -278,13 +273,16 @@ namespace UnityEngine
 			return list;
 		}
 
-		static void Send(string message)
+		/// <summary>The message to every started, enabled script that has it; before runs ahead of each call.</summary>
+		static void Send(string message, Action before = null)
 		{
 			foreach (MonoBehaviour mb in Scripts())
 			{
 				if (!mb.isActiveAndEnabled || !mb.started || mb.destroyed) continue;
 				MethodInfo m = FindMethod(mb.GetType(), message);
-				if (m != null) Call(mb, m, null);
+				if (m == null) continue;
+				if (before != null) before();
+				Call(mb, m, null);
 			}
 		}
 
@@ -303,20 +301,29 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Awake and OnEnable now within a frame, else at the start of the next one.</summary>
+		static void QueueWake(MonoBehaviour mb)
+		{
+			if (inFrame) Wake(mb); else if (!pendingAwake.Contains(mb)) pendingAwake.Add(mb);
+		}
+
+		static void Disable(MonoBehaviour mb)
+		{
+			if (!mb.enableSent) return;
+			mb.enableSent = false;
+			CallNamed(mb, "OnDisable");
+		}
+
 		internal static void ActiveChanged(GameObject go, bool nowActive)
 		{
 			if (!go.inScene) return;
 			foreach (MonoBehaviour mb in go.GetComponentsInChildren<MonoBehaviour>(true))
 			{
-				if (nowActive)
-				{
-					if (inFrame) Wake(mb); else if (!pendingAwake.Contains(mb)) pendingAwake.Add(mb);
-				}
+				if (nowActive) QueueWake(mb);
 				else if (mb.enableSent)
 				{
-					mb.enableSent = false;
 					mb.StopAllCoroutines();
-					CallNamed(mb, "OnDisable");
+					Disable(mb);
 				}
 			}
 		}
@@ -325,15 +332,8 @@ namespace UnityEngine
 		{
 			MonoBehaviour mb = b as MonoBehaviour;
 			if (mb == null || mb.go == null || !mb.go.inScene || !mb.go.activeInHierarchy) return;
-			if (value)
-			{
-				if (inFrame) Wake(mb); else if (!pendingAwake.Contains(mb)) pendingAwake.Add(mb);
-			}
-			else if (mb.enableSent)
-			{
-				mb.enableSent = false;
-				CallNamed(mb, "OnDisable");
-			}
+			if (value) QueueWake(mb);
+			else Disable(mb);
 		}
 
 		internal static MethodInfo FindMethod(Type type, string name)
@@ -433,14 +433,7 @@ namespace UnityEngine
 		static void GUIPass()
 		{
 			GUI.BeginFrame(Input.guiClick);
-			foreach (MonoBehaviour mb in Scripts())
-			{
-				if (!mb.isActiveAndEnabled || !mb.started || mb.destroyed) continue;
-				MethodInfo m = FindMethod(mb.GetType(), "OnGUI");
-				if (m == null) continue;
-				GUI.BeginScript();
-				Call(mb, m, null);
-			}
+			Send("OnGUI", GUI.BeginScript);
 			List<string> now = GUI.draws.ConvertAll(d => d.ToString());
 			if (!SameList(now, lastDraws))
 			{
@@ -498,6 +491,7 @@ namespace UnityEngine
 			foreach (Component c in go.components.ToArray()) DestroyComponent(c);
 			go.destroyed = true;
 			scene.Remove(go);
+			allObjects.Remove(go);
 		}
 
 		static void DestroyComponent(Component c)
@@ -505,7 +499,7 @@ namespace UnityEngine
 			MonoBehaviour mb = c as MonoBehaviour;
 			if (mb != null && !mb.destroyed)
 			{
-				if (mb.enableSent) { mb.enableSent = false; CallNamed(mb, "OnDisable"); }
+				Disable(mb);
 				if (mb.awoken) CallNamed(mb, "OnDestroy");
 				mb.StopAllCoroutines();
 				mb.invokes.Clear();
@@ -580,14 +574,13 @@ namespace UnityEngine
 				if (pair.Value is Component && !(pair.Value is Transform)) Remap(pair.Value, map);
 			clone.transform.position = position;
 			clone.transform.rotation = rotation;
-			foreach (MonoBehaviour mb in clone.GetComponentsInChildren<MonoBehaviour>(true))
-				if (inFrame) Wake(mb); else pendingAwake.Add(mb);
+			foreach (MonoBehaviour mb in clone.GetComponentsInChildren<MonoBehaviour>(true)) QueueWake(mb);
 			return original is GameObject ? (Object)clone : (Object)map[original];
 		}
 
 		static GameObject CloneTree(GameObject source, Transform parent, Dictionary<object, object> map)
 		{
-			GameObject clone = new GameObject(parent == null ? source.name + "(Clone)" : source.name, true);
+			GameObject clone = new GameObject(parent == null ? source.name + "(Clone)" : source.name);
 			map[source] = clone;
 			map[source.transform] = clone.transform;
 			clone.tag = source.tag;
@@ -702,12 +695,6 @@ namespace UnityEngine
 		public static void Pause(bool paused, int frame = 0)
 		{
 			At(Target(frame), () => { foreach (MonoBehaviour mb in Scripts()) CallNamed(mb, "OnApplicationPause", paused); });
-		}
-
-		/// <summary>Application quit from the device: OnApplicationQuit to every script.</summary>
-		public static void ApplicationQuit()
-		{
-			foreach (MonoBehaviour mb in Scripts()) CallNamed(mb, "OnApplicationQuit");
 		}
 	}
 }

@@ -56,12 +56,9 @@ namespace UnityEngine
 
 		public GameObject() : this("New Game Object") { }
 
-		public GameObject(string name) : this(name, true) { }
-
-		internal GameObject(string name, bool scene)
+		public GameObject(string name)
 		{
 			this.name = name;
-			inScene = scene;
 			Transform t = new Transform();
 			t.go = this;
 			components.Add(t);

@@ -251,8 +251,7 @@ namespace UnityEngine
 			{
 				MonoBehaviour mb = c as MonoBehaviour;
 				if (mb == null || mb.destroyed || !mb.enabled) continue;
-				System.Reflection.MethodInfo m = Host.FindMethod(mb.GetType(), message);
-				if (m != null) Host.Call(mb, m, arg);
+				Host.CallNamed(mb, message, arg);
 			}
 		}
 	}

@@ -120,10 +120,12 @@ namespace UnityEngine
 	public static class PlayerPrefs
 	{
 		static readonly Dictionary<string, object> values = new Dictionary<string, object>();
+		static bool changed;
 
 		internal static void Load()
 		{
 			values.Clear();
+			changed = false;
 			if (string.IsNullOrEmpty(Host.PrefsFile) || !File.Exists(Host.PrefsFile)) return;
 			foreach (string line in File.ReadAllLines(Host.PrefsFile))
 			{
@@ -135,8 +137,15 @@ namespace UnityEngine
 			}
 		}
 
+		/// <summary>Writes what a frame changed, once, at the frame's end.</summary>
+		internal static void SaveChanges()
+		{
+			if (changed) Save();
+		}
+
 		public static void Save()
 		{
+			changed = false;
 			if (string.IsNullOrEmpty(Host.PrefsFile)) return;
 			List<string> lines = new List<string>();
 			foreach (KeyValuePair<string, object> pair in values)
@@ -151,7 +160,7 @@ namespace UnityEngine
 		{
 			values[key] = value;
 			Host.Print("PlayerPrefs " + key + " = " + Convert.ToString(value, CultureInfo.InvariantCulture));
-			Save();
+			changed = true;
 		}
 
 		public static int GetInt(string key) { return GetInt(key, 0); }
@@ -164,7 +173,7 @@ namespace UnityEngine
 		public static string GetString(string key, string defaultValue) { object v; return values.TryGetValue(key, out v) && v is string ? (string)v : defaultValue; }
 		public static void SetString(string key, string value) { Set(key, value); }
 		public static bool HasKey(string key) { return values.ContainsKey(key); }
-		public static void DeleteKey(string key) { values.Remove(key); Save(); }
+		public static void DeleteKey(string key) { values.Remove(key); changed = true; }
 	}
 
 	public static class Resources
