@@ -97,12 +97,8 @@ namespace UnityEngine
 			return null;
 		}
 
-		public T[] GetComponentsInChildren<T>() where T : Component
-		{
-			List<T> found = new List<T>();
-			Collect(transform, found, true);
-			return found.ToArray();
-		}
+		/// <summary>The components of T on this object and its active children, as in Unity.</summary>
+		public T[] GetComponentsInChildren<T>() where T : Component { return GetComponentsInChildren<T>(false); }
 
 		internal T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component
 		{
