@@ -155,10 +155,7 @@ public static class Pelvenor
 		}
 
 		readyPolls = reply;
-		PelvenorDelegate live = liveDelegate();
-		if (live != null) {
-			live.PJPollIsReady(reply.Polls);
-		}
+		tell(delegate(PelvenorDelegate d1) { d1.PJPollIsReady(reply.Polls); });
 		if (autoShowPoll && readyPolls == reply) {
 			showPoll();
 		}
@@ -200,9 +197,9 @@ public static class Pelvenor
 
 	public static void PollWillDismiss()
 	{
-		PelvenorDelegate live = liveDelegate();
-		if (currentPoll != null && live != null) {
-			live.PJPollWillDismiss(currentPoll);
+		PollRequest poll = currentPoll;
+		if (poll != null) {
+			tell(delegate(PelvenorDelegate d) { d.PJPollWillDismiss(poll); });
 		}
 	}
 
@@ -222,17 +219,16 @@ public static class Pelvenor
 		showingPolls = null;
 		currentPoll = null;
 
-		PelvenorDelegate live = liveDelegate();
-		if (poll != null && live != null) {
-			live.PJPollDidDismiss(poll);
+		if (poll != null) {
+			tell(delegate(PelvenorDelegate d) { d.PJPollDidDismiss(poll); });
 		}
 	}
 
 	public static void PollSkiped()
 	{
-		PelvenorDelegate live = liveDelegate();
-		if (currentPoll != null && live != null) {
-			live.PJPollDidSkipped(currentPoll);
+		PollRequest poll = currentPoll;
+		if (poll != null) {
+			tell(delegate(PelvenorDelegate d) { d.PJPollDidSkipped(poll); });
 		}
 	}
 
@@ -247,10 +243,8 @@ public static class Pelvenor
 		}
 		currentPoll.Response = answer;
 		PollServer.RecordResponse(deviceId, currentPoll.PollId, answer);
-		PelvenorDelegate live = liveDelegate();
-		if (live != null) {
-			live.PJPollDidResponded(currentPoll);
-		}
+		PollRequest poll = currentPoll;
+		tell(delegate(PelvenorDelegate d) { d.PJPollDidResponded(poll); });
 	}
 
 	/// <summary>
@@ -340,15 +334,9 @@ public static class Pelvenor
 		isThankYouScreen = false;
 		isRewardScreen = false;
 
-		PelvenorDelegate live = liveDelegate();
-		if (live != null) {
-			live.PJPollWillShow(poll);
-		}
+		tell(delegate(PelvenorDelegate d) { d.PJPollWillShow(poll); });
 		buildWindow(poll);
-		live = liveDelegate();
-		if (live != null) {
-			live.PJPollDidShow(poll);
-		}
+		tell(delegate(PelvenorDelegate d) { d.PJPollDidShow(poll); });
 	}
 
 	/// <summary>
@@ -432,22 +420,18 @@ public static class Pelvenor
 		return string.IsNullOrEmpty(text) ? fallback : text;
 	}
 
-	// The delegate, unless it is a script that has been destroyed since.
-	private static PelvenorDelegate liveDelegate()
+	// Calls the delegate, unless there is none or it is a script that has been destroyed since.
+	private static void tell(Action<PelvenorDelegate> call)
 	{
-		return isAlive(pollDelegate) ? pollDelegate : null;
+		if (isAlive(pollDelegate)) {
+			call(pollDelegate);
+		}
 	}
 
 	private static bool isAlive(PelvenorDelegate d)
 	{
-		if (d == null) {
-			return false;
-		}
 		Component script = d as Component;
-		if ((object)script == null) {
-			return true;
-		}
-		return script != null && script.gameObject != null;
+		return d != null && ((object)script == null || script != null);
 	}
 
 	// PJPollNotAvailable on a later frame, unless a newer request has been made by then.
@@ -477,30 +461,21 @@ public static class Pelvenor
 /// </summary>
 class PelvenorRunner : MonoBehaviour
 {
-	private List<Action> actions = new List<Action>();
-	private List<int> frames = new List<int>();
+	// Each call with the frame it was queued in.
+	private List<KeyValuePair<int, Action>> queued = new List<KeyValuePair<int, Action>>();
 
 	public void Add(Action action)
 	{
-		actions.Add(action);
-		frames.Add(Time.frameCount);
+		queued.Add(new KeyValuePair<int, Action>(Time.frameCount, action));
 	}
 
 	void Update()
 	{
 		int now = Time.frameCount;
-		List<Action> due = new List<Action>();
-		for (int i = 0; i < actions.Count; ) {
-			if (frames[i] != now) {
-				due.Add(actions[i]);
-				actions.RemoveAt(i);
-				frames.RemoveAt(i);
-			} else {
-				i++;
-			}
-		}
-		foreach (Action action in due) {
-			action();
+		List<KeyValuePair<int, Action>> due = queued.FindAll(delegate(KeyValuePair<int, Action> q) { return q.Key != now; });
+		queued.RemoveAll(delegate(KeyValuePair<int, Action> q) { return q.Key != now; });
+		foreach (KeyValuePair<int, Action> q in due) {
+			q.Value();
 		}
 	}
 }

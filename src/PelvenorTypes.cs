@@ -156,34 +156,18 @@ public class PJApp
 }
 
 /// <summary>
-/// The web address given for each choice of a multiple-choice poll ("choiceUrl", keyed by the
-/// choice text). Choices without an address map to the empty string. When choices is null, every
-/// entry of choiceUrls is kept.
+/// The web addresses of a multiple-choice poll's choices ("choiceUrl", keyed by the choice text),
+/// kept with the choices; choices may be null. The game reads neither.
 /// </summary>
 public class ChoiceUrl
 {
-	private Dictionary<string, string> urls = new Dictionary<string, string>();
+	private IDictionary urls;
+	private List<object> choices;
 
 	public ChoiceUrl(IDictionary choiceUrls, List<object> choices)
 	{
-		if (choices != null) {
-			foreach (object choice in choices) {
-				string text = PJUtility.getString(choice);
-				if (text == null) {
-					continue;
-				}
-				string url = null;
-				if (choiceUrls != null && choiceUrls.Contains(text)) {
-					url = PJUtility.getString(choiceUrls[text]);
-				}
-				urls[text] = url != null ? url : string.Empty;
-			}
-		} else if (choiceUrls != null) {
-			foreach (DictionaryEntry entry in choiceUrls) {
-				string url = PJUtility.getString(entry.Value);
-				urls[PJUtility.getString(entry.Key)] = url != null ? url : string.Empty;
-			}
-		}
+		urls = choiceUrls;
+		this.choices = choices;
 	}
 }
 
