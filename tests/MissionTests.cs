@@ -8,6 +8,13 @@ public class MissionTests : SceneTest
 {
 	// Gun objects by the key WhichGunSelected - 1.
 	static readonly string[] Guns = { "Pistol_Animations", "Shotgun_Animations", "Rifel_Animations", "SniperGun", "Mini_gun_Animations" };
+	// Pistol, shotgun, rifle, sniper and turret: a full magazine, and what each holds now.
+	static readonly int[] Full = { 12, 10, 16, 12, 25 };
+
+	static int[] Magazines()
+	{
+		return new[] { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
+	}
 	WeaponsScript ws;
 
 	/// <summary>The scene of a mission (jobs.md 1.3), started with the gun of key WhichGunSelected.</summary>
@@ -125,12 +132,11 @@ public class MissionTests : SceneTest
 	public void FireButtonShootsTheGunItsBulletHitsTheZombieAhead(int gun, string clip)
 	{
 		Rig(gun);
-		int[] full = { 12, 10, 16, 12, 25 };
 		Host.Run(40); // the sniper takes its first shot after 1.2 s
 		Host.Click(FireX, FireY);
 		Host.Run(4);
-		int[] now = { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
-		Assert.Equal(full[gun - 1] - 1, now[gun - 1]);
+		int[] now = Magazines();
+		Assert.Equal(Full[gun - 1] - 1, now[gun - 1]);
 		Assert.True(Printed("animation " + Guns[gun - 1] + ": " + clip));
 		Assert.True(Printed("animation Zombie: DeathAnimation"));
 		Assert.Equal(10, WeaponsScript.COINS_GAINED);
@@ -255,15 +261,14 @@ public class MissionTests : SceneTest
 	public void ReloadButtonRefillsTheMagazineAfterItsClip(int gun, string clip)
 	{
 		Rig(gun);
-		int[] full = { 12, 10, 16, 12, 25 };
 		Fire();
 		Host.Click(890, 430);
 		Host.Run(2);
-		int[] now = { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
-		Assert.Equal(gun == 2 ? full[1] - 1 : full[gun - 1], now[gun - 1]); // the shotgun loads its shells first
+		int[] now = Magazines();
+		Assert.Equal(gun == 2 ? Full[1] - 1 : Full[gun - 1], now[gun - 1]); // the shotgun loads its shells first
 		Host.Run(40);
-		now = new[] { GunScript.BulletCount, GunScript.BulletCount_ShotGun, GunScript.BulletCount_Rifle, GunScript.BulletCount_Sniper, GunScript.BulletCount_Turret };
-		Assert.Equal(full[gun - 1], now[gun - 1]);
+		now = Magazines();
+		Assert.Equal(Full[gun - 1], now[gun - 1]);
 		Assert.True(Printed("animation " + Guns[gun - 1] + ": " + clip));
 	}
 
