@@ -9,7 +9,7 @@ public class FireRainDemo : MonoBehaviour
 
 	private void HandleMouseDownCallback(EventManager.EventID eventID)
 	{
-		this._effectBehaviour = base.GetComponent<EffectProjectileBehaviour>();
+		this._effectBehaviour = base.GetComponent<EffectRainBehaviour>();
 		// With no collider under the cursor the effect starts without a direction. Otherwise it
 		// aims from this object to the hit point.
 		if (InputManager.s_hitInfo.collider == null)
@@ -31,5 +31,5 @@ public class FireRainDemo : MonoBehaviour
 		}
 	}
 
-	private EffectProjectileBehaviour _effectBehaviour;
+	private EffectRainBehaviour _effectBehaviour;
 }

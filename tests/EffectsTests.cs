@@ -23,8 +23,8 @@ public class EffectsTests : SceneTest
 
 	static T[] Of<T>(params string[] names) where T : Component { return names.Select(Get<T>).ToArray(); }
 
-	/// <summary>Prefabs Flame, Rubble, Bits, Meteor (+Boom), FireRain, FireWall (+Match), Fireball, Flamethrower
-	/// (+Igniter); scene MainCamera, Managers, Ground, Look, EffectName, EffectLOD and Tester.</summary>
+	/// <summary>Prefabs Flame, Rubble, Bits, Meteor (+Boom), Ember (+Hiss), FireRain, FireWall (+Match), Fireball,
+	/// Flamethrower (+Igniter); scene MainCamera, Managers, Ground, Look, EffectName, EffectLOD and Tester.</summary>
 	static void BuildDemo()
 	{
 		EventManager.Instance = null;
@@ -35,7 +35,9 @@ public class EffectsTests : SceneTest
 		Host.CreatePrefab("Bits", typeof(EffectExplosionBits), pe, pa);
 		Host.CreatePrefab("Meteor", typeof(EffectImpactInstantiator), typeof(Rigidbody), typeof(SphereCollider), audio);
 		Host.CreatePrefab("Meteor/Boom", audio);
-		Host.CreatePrefab("FireRain", typeof(FireRainDemo), typeof(EffectProjectileBehaviour));
+		Host.CreatePrefab("Ember", typeof(EffectImpactInstantiator), typeof(EffectLocationTrigger), typeof(Rigidbody), typeof(SphereCollider), audio);
+		Host.CreatePrefab("Ember/Hiss", audio);
+		Host.CreatePrefab("FireRain", typeof(FireRainDemo), typeof(EffectRainBehaviour), typeof(EffectTrackerBehaviour), audio);
 		Host.CreatePrefab("FireWall", typeof(FireWallDemo), typeof(EffectTrackerBehaviour), audio);
 		Host.CreatePrefab("FireWall/Match", audio);
 		Host.CreatePrefab("Fireball", typeof(FireballDemo), typeof(EffectProjectileBehaviour));
@@ -77,13 +79,29 @@ public class EffectsTests : SceneTest
 		meteor._impactAudioSource = Get<AudioSource>("Boom");
 		meteor._cullingMask = -1;
 		meteor._timeOut = 3;
-		foreach (string p in new[] { "FireRain", "Fireball" })
-		{
-			EffectProjectileBehaviour b = Get<EffectProjectileBehaviour>(p);
-			b._projectileLowLOD = b._projectileMediumLOD = b._projectileHighLOD = Of<EffectImpactInstantiator>("Meteor");
-		}
-		Get<EffectProjectileBehaviour>("FireRain")._projectionForceMin = Get<EffectProjectileBehaviour>("FireRain")._projectionForceMax = 10;
+		Get<SphereCollider>("Ember").radius = 0.1f;
+		EffectImpactInstantiator ember = Get<EffectImpactInstantiator>("Ember");
+		ember._lowQualityImpactSFX = ember._mediumQualityImpactSFX = ember._highQualityImpactSFX = Clips("hiss");
+		ember._ambientAudioSource = Get<AudioSource>("Ember");
+		ember._impactAudioSource = Get<AudioSource>("Hiss");
+		ember._cullingMask = -1;
+		ember._timeOut = 3;
+		Get<EffectLocationTrigger>("Ember")._cullingMask = -1;
+		Get<EffectLocationTrigger>("Ember")._destroySelfOnCollision = false;
+		EffectRainBehaviour rain = Get<EffectRainBehaviour>("FireRain");
+		rain._dropLowLOD = Of<Transform>("Ember");
+		rain._dropMediumLOD = rain._dropHighLOD = Of<Transform>("Ember", "Meteor");
+		rain._dropCount = 6;
+		rain._dropInterval = 0.2f;
+		rain._dropHeight = 8;
+		rain._rainRadius = 2;
+		EffectTrackerBehaviour ground = Get<EffectTrackerBehaviour>("FireRain");
+		ground._lowLODEffects = ground._mediumLODEffects = ground._highLODEffects = Of<ParticleEmitter>("Flame");
+		ground._timeless = true;
+		ground._ambientAudioSource = Get<AudioSource>("FireRain");
+		Get<AudioSource>("FireRain").clip = Resources.Load<AudioClip>("embers");
 		EffectProjectileBehaviour fireball = Get<EffectProjectileBehaviour>("Fireball");
+		fireball._projectileLowLOD = fireball._projectileMediumLOD = fireball._projectileHighLOD = Of<EffectImpactInstantiator>("Meteor");
 		fireball._projectionForceMin = 5;
 		fireball._projectionForceMax = 20;
 		fireball._projectionForceIncrements = 15;
@@ -154,26 +172,47 @@ public class EffectsTests : SceneTest
 		Assert.True(Vector3.Distance(InputManager.s_hitInfo.point, new Vector3(0, 0, 4)) < 0.5f);
 	}
 
+	static List<Vector3> Burning(EffectTrackerBehaviour tracker)
+	{
+		return ((System.Collections.IList)Read(tracker, "_emitterPositions")).Cast<KeyValuePair<Vector3, float>>().Select(p => p.Key).ToList();
+	}
+
 	[Theory]
-	[InlineData(KeyCode.L, "impact_low", 0)]
-	[InlineData(KeyCode.H, "impact_high", 1)]
-	public void FireRainDropsAMeteorTowardTheClickThatLeavesRubbleAndSoundOfTheLod(KeyCode lod, string sound, int bits)
+	[InlineData(KeyCode.L)]
+	[InlineData(KeyCode.H)]
+	public void FireRainDropsOneAfterAnotherRoundTheClickAndTheGroundBurnsWhereEmbersLand(KeyCode lod)
 	{
 		BuildDemo();
 		Host.Key(lod, 2);
 		Host.Run(40);
 		Host.Click(300, 400);
 		Host.Step();
-		Vector3 aim = InputManager.s_hitInfo.point - new Vector3(0, 1, 0);
-		Assert.True(Host.RunUntil(() => Host.FindAny("Rubble(Clone)") != null, 60));
-		Vector3 fell = Host.FindAny("Rubble(Clone)").transform.position - new Vector3(0, 1, 0);
-		Assert.True(Vector3.Angle(new Vector3(aim.x, 0, aim.z), new Vector3(fell.x, 0, fell.z)) < 2f);
-		Assert.True(Printed("sound Boom: " + sound));
-		Assert.Equal(bits, Created("Bits(Clone)"));
-		Host.Run(29);
-		Assert.NotNull(Host.FindAny("Meteor(Clone)"));
-		Host.Run(2);
-		Assert.Null(Host.FindAny("Meteor(Clone)"));
+		Vector3 target = InputManager.s_hitInfo.point;
+		Assert.Equal(1, Created("Ember(Clone)") + Created("Meteor(Clone)"));
+		Host.Run(70);
+		int embers = Created("Ember(Clone)"), meteors = Created("Meteor(Clone)");
+		Assert.Equal(6, embers + meteors);
+		List<Vector3> burning = Burning(Get<EffectTrackerBehaviour>("FireRain(Clone)"));
+		Assert.Equal(embers, burning.Distinct().Count());
+		Assert.All(burning, p => Assert.True(Mathf.Abs(p.y) < 0.2f && new Vector2(p.x - target.x, p.z - target.z).magnitude <= 2f));
+		Assert.True(Get<ParticleEmitter>("FireRain(Clone)/Flame(Clone)").particleCount > 0);
+		// Low detail drops embers only; high mixes in meteors that impact with their level's sound and bits.
+		if (lod == KeyCode.L) Assert.Equal(0, meteors);
+		else Assert.True(meteors > 0 && embers > 0 && Printed("sound Boom: impact_high") && Created("Bits(Clone)") == meteors);
+	}
+
+	[Fact]
+	public void FireRainOnGroundOutsideTheTriggersLayersSetsNothingBurning()
+	{
+		BuildDemo();
+		Host.FindAny("Ground").layer = 8;
+		Get<EffectLocationTrigger>("Ember")._cullingMask = 1;
+		Host.Key(KeyCode.L, 2);
+		Host.Run(40);
+		Host.Click(300, 400);
+		Host.Run(70);
+		Assert.True(Printed("sound Hiss: hiss"));
+		Assert.Empty(Burning(Get<EffectTrackerBehaviour>("FireRain(Clone)")));
 	}
 
 	[Theory]
@@ -235,6 +274,7 @@ public class EffectsTests : SceneTest
 		BuildDemo();
 		if (groundOnCulledLayer) Get<EffectImpactInstantiator>("Meteor")._cullingMask = 1 << 8;
 		else Get<BoxCollider>("Ground").enabled = false;
+		Host.Key(KeyCode.Alpha3, 2);
 		Host.Run(40);
 		Host.Click(480, 320);
 		Host.Run(85);
@@ -268,10 +308,11 @@ public class EffectsTests : SceneTest
 		GameObject bits = ((Transform)UnityEngine.Object.Instantiate(Get<Transform>("Bits"), Vector3.zero, Quaternion.identity)).gameObject;
 		Host.Run(3);
 		Assert.Equal(4, ((System.Collections.IList)Read(bits.GetComponent<EffectTrackerBehaviour>(), "_emitterPositions")).Count);
-		Assert.True(Get<ParticleEmitter>("Bits(Clone)/Flame(Clone)").particleCount > 0);
+		ParticleEmitter flame = Get<ParticleEmitter>("Bits(Clone)/Flame(Clone)");
+		Assert.True(flame.particleCount > 0);
 		Host.Run(40);
 		Assert.Null(Host.FindAny("Bits(Clone)"));
-		Assert.Null(Host.FindAny("Flame(Clone)").transform.parent);
+		Assert.Null(flame.transform.parent);
 	}
 
 	[Fact]
@@ -287,27 +328,6 @@ public class EffectsTests : SceneTest
 		Assert.NotNull(Host.FindAny("Rubble(Clone)"));
 		Assert.Null(Host.FindAny("Flame(Clone)").transform.parent);
 		Assert.Null(Host.FindAny("Spawner"));
-	}
-
-	[Theory]
-	[InlineData(1 << 8, 1)]
-	[InlineData(1, 0)]
-	public void LocationTriggerGivesItsTrackerAPointWhereItLandsOnItsLayers(int mask, int points)
-	{
-		BuildDemo();
-		Host.FindAny("Ground").layer = 8;
-		EffectTrackerBehaviour trail = Make<EffectTrackerBehaviour>("Trail");
-		trail._lowLODEffects = Of<ParticleEmitter>("Flame");
-		trail._emissionDuration = 5;
-		EffectLocationTrigger drop = Host.Create("Drop", typeof(EffectLocationTrigger), typeof(Rigidbody), typeof(SphereCollider)).GetComponent<EffectLocationTrigger>();
-		drop.transform.position = new Vector3(2, 1, 2);
-		drop._cullingMask = mask;
-		drop.Init(trail, 0.5f);
-		Host.Run(20);
-		System.Collections.IList landed = (System.Collections.IList)Read(trail, "_emitterPositions");
-		Assert.Equal(points, landed.Count);
-		Assert.Equal(points == 0, Host.FindAny("Drop") != null);
-		if (points > 0) Assert.Equal(new Vector3(2, 0, 2), ((KeyValuePair<Vector3, float>)landed[0]).Key);
 	}
 
 	[Fact]
