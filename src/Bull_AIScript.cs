@@ -435,7 +435,7 @@ public class Bull_AIScript : MonoBehaviour {
 			GUI.DrawTexture (new Rect (LeanTweenManager.SharedInstance.btnRect[1].x, LeanTweenManager.SharedInstance.btnRect[2].y, 44, 43), (Texture)Resources.Load("Textures/LastStand_MapGUI/coin"));
 			
 			
-			GUI.Label(new Rect(LeanTweenManager.SharedInstance.btnRect[3].x, LeanTweenManager.SharedInstance.btnRect[4].y,166,74),"18", LeanTweanGUIStyle);
+			GUI.Label(new Rect(LeanTweenManager.SharedInstance.btnRect[3].x, LeanTweenManager.SharedInstance.btnRect[4].y,166,74),"22", LeanTweanGUIStyle);
 
 			StartCoroutine (WaitToNoMsg ());	
 

@@ -425,7 +425,7 @@ public class GunScript : MonoBehaviour {
 					
 					animation.Stop();
 					animation.Play("MiniGun_Shoot", PlayMode.StopAll);
-					BulletCount_Turret--;
+					if(!WeaponsScript.infiniteammo) BulletCount_Turret--;
 					bulletBar-=35f;
 					timefire = Time.time;
 					if (!SemiAuto) {
@@ -474,7 +474,7 @@ public class GunScript : MonoBehaviour {
 				}
 				animation.Stop();
 				animation.Play("ShotGun_Shoot", PlayMode.StopAll);
-				BulletCount_ShotGun--;
+				if(!WeaponsScript.infiniteammo) BulletCount_ShotGun--;
 				bulletBar-=35f;
 				timefire = Time.time;
 				if (!SemiAuto) {
@@ -536,7 +536,7 @@ public class GunScript : MonoBehaviour {
 				}
 				animation.Stop();
 				animation.Play("Pistol_Shoot", PlayMode.StopAll);
-				BulletCount--;
+				if(!WeaponsScript.infiniteammo) BulletCount--;
 				bulletBar-=35f;
 				timefire = Time.time;
 				if (!SemiAuto) {
@@ -568,7 +568,7 @@ public class GunScript : MonoBehaviour {
 				}
 				animation.Stop();
 				animation.Play("Rifle_Shoot", PlayMode.StopAll);
-				BulletCount_Rifle--;
+				if(!WeaponsScript.infiniteammo) BulletCount_Rifle--;
 				bulletBar-=35f;
 				timefire = Time.time;
 				if (!SemiAuto) {

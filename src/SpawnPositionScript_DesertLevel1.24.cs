@@ -17,24 +17,22 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 		Vehicle = GameObject.FindGameObjectWithTag("Vehicle");
 
 
-		// Each branch holds its own kill target, e.g. mission 2 needs exactly 20 kills; mission
+		// Each branch holds its own kill target, e.g. mission 2 needs 20 kills; mission
 		// counters not listed here do nothing.
 		if(DesertScene_MissionCounter == 1 || DesertScene_MissionCounter == 2 || DesertScene_MissionCounter == 3 || 
 		   DesertScene_MissionCounter == 8 || DesertScene_MissionCounter == 9 || DesertScene_MissionCounter == 11 || DesertScene_MissionCounter == 18) {
 			//antal Zombies som kan möta spelaren
-			if(DesertScene_MissionCounter == 1 &&New_AIScript.NumberZombieKilled == 10)
+			if(DesertScene_MissionCounter == 1 &&New_AIScript.NumberZombieKilled >= 10)
 				Invoke ("LastStand_Map", 0.5f);
 
-			// Compared with == rather than >=, so the finish only fires if this runs while the
-			// count equals the target exactly.
-			if(DesertScene_MissionCounter == 2 &&New_AIScript.NumberZombieKilled == 20)
+			if(DesertScene_MissionCounter == 2 &&New_AIScript.NumberZombieKilled >= 20)
 				Invoke ("LastStand_Map", 0.5f);
 
-			if(DesertScene_MissionCounter == 3 && New_AIScript.NumberZombieKilled == 25)
+			if(DesertScene_MissionCounter == 3 && New_AIScript.NumberZombieKilled >= 25)
 				Invoke ("LastStand_Map", 0.5f);
 
 			if(DesertScene_MissionCounter == 8 || DesertScene_MissionCounter == 9 || DesertScene_MissionCounter == 11 || DesertScene_MissionCounter == 18) {
-				if(New_AIScript.NumberZombieKilled == 30)
+				if(New_AIScript.NumberZombieKilled >= 30)
 					Invoke ("LastStand_Map", 0.5f);
 			}
 			//viktigt
@@ -46,7 +44,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 			}
 		} else if(DesertScene_MissionCounter == 10) {
 			// Mission 10 finishes through the coroutine instead of Invoke, with no delay.
-			if(New_AIScript.NumberZombieKilled == 30)
+			if(New_AIScript.NumberZombieKilled >= 30)
 				StartCoroutine(LastSrandMapLevel());
 			
 			// Mission 10 also waits for vehicles, so the Vehicle tag must be cleared as well as
@@ -63,28 +61,28 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 		        DesertScene_MissionCounter == 4 || DesertScene_MissionCounter == 5 || DesertScene_MissionCounter == 6 ||
 		        DesertScene_MissionCounter == 26 || DesertScene_MissionCounter == 27 || DesertScene_MissionCounter == 28 || DesertScene_MissionCounter == 29)
 		{
-			if(DesertScene_MissionCounter == 4 &&New_AIScript.NumberZombieKilled == 30)
+			if(DesertScene_MissionCounter == 4 &&New_AIScript.NumberZombieKilled >= 30)
 				Invoke ("LastStand_Map", 1.5f);
 
-			if(DesertScene_MissionCounter == 5 && New_AIScript.NumberZombieKilled == 35)
+			if(DesertScene_MissionCounter == 5 && New_AIScript.NumberZombieKilled >= 35)
 				Invoke ("LastStand_Map", 1.5f);
 
 			if(DesertScene_MissionCounter == 6 || DesertScene_MissionCounter == 15 || DesertScene_MissionCounter == 17 || DesertScene_MissionCounter == 24) {
-				if(New_AIScript.NumberZombieKilled == 40)
+				if(New_AIScript.NumberZombieKilled >= 40)
 					Invoke ("LastStand_Map", 1.5f);
 			}
 			if(DesertScene_MissionCounter == 7 || DesertScene_MissionCounter == 14 ||DesertScene_MissionCounter == 16 ||DesertScene_MissionCounter == 21 ||DesertScene_MissionCounter == 22 || DesertScene_MissionCounter == 29) {
-				if(New_AIScript.NumberZombieKilled == 30)
+				if(New_AIScript.NumberZombieKilled >= 30)
 					Invoke ("LastStand_Map", 1.5f);
 			}
 
 			if(DesertScene_MissionCounter == 20 || DesertScene_MissionCounter == 26 || DesertScene_MissionCounter == 27) {
-				if(New_AIScript.NumberZombieKilled == 60)
+				if(New_AIScript.NumberZombieKilled >= 60)
 					Invoke ("LastStand_Map", 1.5f);
 			}
 
 			if(DesertScene_MissionCounter == 25 || DesertScene_MissionCounter == 28) {
-				if(New_AIScript.NumberZombieKilled == 50)
+				if(New_AIScript.NumberZombieKilled >= 50)
 					Invoke ("LastStand_Map", 1.5f);
 			}
 		
@@ -98,7 +96,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 			}
 		}
 		else if(DesertScene_MissionCounter == 30) {
-			if(New_AIScript.NumberZombieKilled == 30)
+			if(New_AIScript.NumberZombieKilled >= 30)
 				Invoke ("LastStand_Map", 1.5f);
 
 			if(Zombie == null) {

@@ -1723,10 +1723,10 @@ public class SpawnPositionScript_HelicopterLevel1 : MonoBehaviour {
 
 		if(SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter==12)
 		{
-			// Only an exact count of 30 triggers this. Each mission's waves spawn 7 + 9 + 14 = 30
-			// in total. The test is true on every frame the count stays at 30, so CompleteLevel
+			// A count of 30 or more triggers this. Each mission's waves spawn 7 + 9 + 14 = 30
+			// in total. The test is true on every frame from then on, so CompleteLevel
 			// gets invoked again and again. flag1 lets only the first call change the state.
-			if(New_AIScript.NumberZombieKilled == 30)
+			if(New_AIScript.NumberZombieKilled >= 30)
 			{
 				Invoke("CompleteLevel", 0.5f);
 			}
@@ -1770,7 +1770,7 @@ public class SpawnPositionScript_HelicopterLevel1 : MonoBehaviour {
 
 		else if(SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter==13)
 		{
-			if(New_AIScript.NumberZombieKilled == 30)
+			if(New_AIScript.NumberZombieKilled >= 30)
 			{
 				// The 7 s delay plus TimerStop's 2.8 s puts the pause 9.8 s after the 30th kill.
 				// For missions 12 and 23 it is 0.5 + 2.8 = 3.3 s.
@@ -1826,7 +1826,7 @@ public class SpawnPositionScript_HelicopterLevel1 : MonoBehaviour {
 
 		else if(SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter==19)
 		{
-			if(New_AIScript.NumberZombieKilled == 30)
+			if(New_AIScript.NumberZombieKilled >= 30)
 			{
 				Invoke("BlastZombieHouse", 1f);
 			}
@@ -1911,7 +1911,7 @@ public class SpawnPositionScript_HelicopterLevel1 : MonoBehaviour {
 
 		else if(SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter==23)
 		{
-			if(New_AIScript.NumberZombieKilled == 30)
+			if(New_AIScript.NumberZombieKilled >= 30)
 			{
 				Invoke("CompleteLevel", 0.5f);
 			}

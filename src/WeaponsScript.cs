@@ -239,6 +239,7 @@ public class WeaponsScript : MonoBehaviour
 		GunScript.BulletCount_Turret = 25;
 		
 		health = 100f;
+		Time.timeScale = 1f;
 		
 		ComboKill_XPGained = 0;
 		isGameOver = false;

@@ -51,7 +51,7 @@ public class EnemyTests : SceneTest
 			foreach (System.Reflection.FieldInfo f in c.GetType().GetFields())
 			{
 				string[] r = refs.FirstOrDefault(x => x[0] == f.Name);
-				Transform t = r != null ? Host.FindAny(r[1]).transform : new[] { "Dog", "CrallingZombie", "Truck", "TruckObject" }.Contains(f.Name) ? go.transform : null;
+				Transform t = r != null ? Host.FindAny(r[1]).transform : new[] { "Dog", "CrallingZombie", "Truck" }.Contains(f.Name) ? go.transform : null;
 				if (t != null) f.SetValue(c, f.FieldType == typeof(GameObject) ? (object)t.gameObject : t);
 			}
 		return go;
@@ -99,13 +99,14 @@ public class EnemyTests : SceneTest
 	[InlineData(1, 10)]
 	[InlineData(10, 30)]
 	[InlineData(25, 50)]
-	public void KillTargetCompletesTheMissionThenStopsTime(int mission, int target)
+	[InlineData(25, 50, 1)] // a grenade or a blast can count past the target in one frame
+	public void KillTargetCompletesTheMissionThenStopsTime(int mission, int target, int over = 0)
 	{
 		Desert(mission);
 		New_AIScript.NumberZombieKilled = target - 1;
 		Host.Run(60);
 		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.INGameUI, WeaponsScript.enumINGameObject);
-		New_AIScript.NumberZombieKilled = target;
+		New_AIScript.NumberZombieKilled = target + over;
 		Host.Run(60);
 		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION, WeaponsScript.enumINGameObject);
 		Assert.Equal(1f, Time.timeScale);
@@ -131,6 +132,7 @@ public class EnemyTests : SceneTest
 		Assert.Equal(coins, WeaponsScript.COINS_GAINED);
 		Assert.True(Printed("animation " + ai.Name + ": " + deathClip));
 		Assert.Contains(Host.Draws, d => d.Image == "Textures/LastStand_MapGUI/coin");
+		Assert.Contains(Host.Draws, d => d.Text == coins.ToString());
 		Host.Run(75);
 		Assert.True(enemy == null);
 		Assert.False(Printed("error"));
@@ -189,6 +191,7 @@ public class EnemyTests : SceneTest
 		GameObject truck = Enemy(typeof(VehicleScript), "Zombie", new Vector3(0, 0, 40), name: "Truck");
 		VehicleScript script = truck.GetComponent<VehicleScript>();
 		script.targetPosition1 = GameObject.Find("Stop").transform;
+		script.TruckObject = Host.Create("Truck/Model", typeof(Animation)).transform;
 		script.Explosion = Host.CreatePrefab("Explosion");
 		PlayerPrefs.SetInt("WhichGunSelected", 1);
 		Host.Run(90);
@@ -196,12 +199,15 @@ public class EnemyTests : SceneTest
 		Shoot();
 		Host.Run(20);
 		Assert.Equal(400, script.hp_truckbody);
-		Assert.Equal(2, Count("animation Truck: TruckIdle"));
+		Assert.Equal(2, Count("animation Model: TruckIdle"));
+		Shoot(); // while the idle clip plays: still one hit
+		Host.Run(20);
+		Assert.Equal(300, script.hp_truckbody);
 		Host.Run(30);
 		PlayerPrefs.SetInt("WhichGunSelected", 4);
 		Shoot();
 		Host.Run(4);
-		Assert.True(Printed("animation Truck: TruckBlastAnimation") && Printed("created Explosion(Clone)"));
+		Assert.True(Printed("animation Model: TruckBlastAnimation") && Printed("created Explosion(Clone)"));
 		Assert.Equal(1, New_AIScript.NumberZombieKilled);
 		Host.Run(80);
 		Assert.True(truck == null);
@@ -328,7 +334,7 @@ public class EnemyTests : SceneTest
 		Assert.Equal("Obstacle", GameObject.Find("Obstracle_2").tag);
 		Assert.Equal(8f, runner.transform.position.x, 1);
 		Assert.True(Count("created Effect(Clone)") >= 2);
-		New_AIScript.NumberZombieKilled = 30;
+		New_AIScript.NumberZombieKilled = 31;
 		Host.Run(16);
 		Assert.Equal(WeaponsScript.GameState_INGame_LastStand.COMPLETED_MISSION, WeaponsScript.enumINGameObject);
 		Assert.False(Printed("error"));

@@ -142,6 +142,19 @@ public class MissionTests : SceneTest
 		Assert.Equal(10, WeaponsScript.COINS_GAINED);
 	}
 
+	[Theory]
+	[InlineData(1)]
+	[InlineData(2)]
+	[InlineData(3)]
+	[InlineData(5)]
+	public void InfiniteAmmoKeepsTheMagazineFull(int gun)
+	{
+		Rig(gun);
+		WeaponsScript.infiniteammo = true;
+		Fire();
+		Assert.Equal(Full[gun - 1], Magazines()[gun - 1]);
+	}
+
 	[Fact]
 	public void TouchInTheFireAreaShootsOnceTheReloadClipHasEnded()
 	{
