@@ -73,12 +73,12 @@ public partial class CameraDrag : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.Escape) || Application.isEditor && Input.GetKeyDown(KeyCode.LeftArrow))
             backkeypress1 = true;
-        if (Input.GetMouseButtonDown(0))
+        if (Input.GetMouseButtonDown(0) && enumMAPObject == GameState_MAP_LastStand.MAP_LASTSTAND_UI)
         {
             hit_position = Input.mousePosition;
             camera_position = transform.position;
         }
-        if (Input.GetMouseButton(0))
+        if (Input.GetMouseButton(0) && enumMAPObject == GameState_MAP_LastStand.MAP_LASTSTAND_UI)
         {
             current_position = Input.mousePosition;
             LeftMouseDrag();

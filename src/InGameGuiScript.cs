@@ -110,7 +110,7 @@ public class InGameGuiScript : MonoBehaviour {
             }
         }
         if (Application.loadedLevelName == "TheLastStand_Scene")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 // Each level resets only the statics its own scene uses. Later branches reset
                 // fewer, and Highway3 and the ones after it keep the truck counters.
@@ -132,7 +132,7 @@ public class InGameGuiScript : MonoBehaviour {
         // The Snow_Scene branch resets the destroyed-truck count but not NumberOfTruck, so it
         // keeps the value left over from the previous level.
         if (Application.loadedLevelName == "Snow_Scene")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Dog_Script.S3_ObjectDogPistol = 0;
@@ -147,7 +147,7 @@ public class InGameGuiScript : MonoBehaviour {
                 WeaponsScript.health = 100f;
             }
         if (Application.loadedLevelName == "Highway2")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Hit_Head.HeadShotCount = 0;
@@ -157,7 +157,7 @@ public class InGameGuiScript : MonoBehaviour {
                 WeaponsScript.health = 100f;
             }
         if (Application.loadedLevelName == "Highway3")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Hit_Head.HeadShotCount = 0;
@@ -166,7 +166,7 @@ public class InGameGuiScript : MonoBehaviour {
                 WeaponsScript.health = 100f;
             }
         if (Application.loadedLevelName == "Highway2Scene3")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Hit_Head.HeadShotCount = 0;
@@ -175,7 +175,7 @@ public class InGameGuiScript : MonoBehaviour {
                 WeaponsScript.health = 100f;
             }
         if (Application.loadedLevelName == "Level4")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Hit_Head.HeadShotCount = 0;
@@ -184,7 +184,7 @@ public class InGameGuiScript : MonoBehaviour {
                 WeaponsScript.health = 100f;
             }
         if (Application.loadedLevelName == "Level5")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Hit_Head.HeadShotCount = 0;
@@ -193,7 +193,7 @@ public class InGameGuiScript : MonoBehaviour {
                 WeaponsScript.health = 100f;
             }
         if (Application.loadedLevelName == "Level6")
-            if (GUI.Button(new Rect(Screen.width * 0.704501f, Screen.height * 0.015873015f, 206, 65), "", Home))
+            if (GUI.Button(new Rect(676, 10, 206, 65), "", Home))
             {
                 Application.LoadLevel(Application.loadedLevel);
                 Hit_Head.HeadShotCount = 0;

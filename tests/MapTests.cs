@@ -221,9 +221,10 @@ public class MapTests : SceneTest
 	[Fact]
 	public void StoreTabsMakeOneSetOfCardsThatSwipe()
 	{
-		BuildMap();
+		CameraDrag map = BuildMap();
 		OpenStoreAtShotgun();
 		Assert.Equal("STORE_GUNS", State());
+		Assert.Equal(0f, map.transform.position.x); // the swipe leaves the hidden map alone
 		Assert.Equal(1, SwipeControl.currentValue);
 		Assert.Contains(Host.Draws, d => d.Text == "Shot Gun" && Mathf.Abs(d.Screen.x - 400) < 1);
 		ClickAndRun(480, 150);

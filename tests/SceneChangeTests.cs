@@ -30,14 +30,17 @@ public class SceneChangeTests : SceneTest
 	[Theory]
 	[InlineData("DesertScene", 10)]
 	[InlineData("TheLastStand_Scene", 18)]
-	public void InGameHomeReloadsTheSceneWithItsResets(string scene, int trucks)
+	[InlineData("TheLastStand_Scene", 18, 2)] // at 1920x1280
+	public void InGameHomeReloadsTheSceneWithItsResets(string scene, int trucks, int scale = 1)
 	{
 		SetCounters();
 		Host.LevelName = scene;
 		Host.LevelIndex = 3;
+		Host.ScreenWidth = 960 * scale;
+		Host.ScreenHeight = 640 * scale;
 		Host.Reset();
 		Make<InGameGuiScript>();
-		ClickAndRun(800, 40);
+		ClickAndRun(800 * scale, 40 * scale);
 		Assert.Equal("3", Host.LevelRequested);
 		Assert.Equal(0, Hit_Head.HeadShotCount);
 		Assert.Equal(trucks, VehicleScript.NumberOfTruck);
