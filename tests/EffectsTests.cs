@@ -135,6 +135,12 @@ public class EffectsTests : SceneTest
 
 	static int Created(string name) { return Host.Lines.Count(l => l.EndsWith("created " + name)); }
 
+	/// <summary>The points where a tracker emits.</summary>
+	static List<Vector3> Burning(EffectTrackerBehaviour tracker)
+	{
+		return ((System.Collections.IList)Read(tracker, "_emitterPositions")).Cast<KeyValuePair<Vector3, float>>().Select(p => p.Key).ToList();
+	}
+
 	// ---- F3: the demo ----
 
 	[Fact]
@@ -170,11 +176,6 @@ public class EffectsTests : SceneTest
 		Host.Run(3);
 		Assert.Equal(new[] { "MOUSE_DOWN Ground", "MOUSE_UP Ground" }, events);
 		Assert.True(Vector3.Distance(InputManager.s_hitInfo.point, new Vector3(0, 0, 4)) < 0.5f);
-	}
-
-	static List<Vector3> Burning(EffectTrackerBehaviour tracker)
-	{
-		return ((System.Collections.IList)Read(tracker, "_emitterPositions")).Cast<KeyValuePair<Vector3, float>>().Select(p => p.Key).ToList();
 	}
 
 	[Theory]
@@ -237,7 +238,7 @@ public class EffectsTests : SceneTest
 		EffectTrackerBehaviour tracker = wall.GetComponent<EffectTrackerBehaviour>();
 		Host.Drag(400, 350, 560, 350);
 		Host.Run(11);
-		Assert.True(((System.Collections.IList)Read(tracker, "_emitterPositions")).Count >= 3);
+		Assert.True(Burning(tracker).Count >= 3);
 		Assert.True(Get<ParticleEmitter>("Flame(Clone)").particleCount > 0);
 		Assert.True(Printed("sound Match: wall_ignite"));
 		Host.Run(80);
@@ -307,7 +308,7 @@ public class EffectsTests : SceneTest
 		EffectManager.Instance._globalEffectLOD = Effect.EFFECT_LOD.HIGH;
 		GameObject bits = ((Transform)UnityEngine.Object.Instantiate(Get<Transform>("Bits"), Vector3.zero, Quaternion.identity)).gameObject;
 		Host.Run(3);
-		Assert.Equal(4, ((System.Collections.IList)Read(bits.GetComponent<EffectTrackerBehaviour>(), "_emitterPositions")).Count);
+		Assert.Equal(4, Burning(bits.GetComponent<EffectTrackerBehaviour>()).Count);
 		ParticleEmitter flame = Get<ParticleEmitter>("Bits(Clone)/Flame(Clone)");
 		Assert.True(flame.particleCount > 0);
 		Host.Run(40);
