@@ -9,7 +9,7 @@ public class AIScript : MonoBehaviour {
 	public Transform Myself;
 	public AnimationClip RunAnimation;
 
-	bool isRunAnimation;
+	bool isRunAnimation = true;
 	AudioSource audiosource;
 	public AudioClip ZombiesGroaning_Sound;
 	public Transform TargetPlayer;
@@ -48,6 +48,7 @@ public class AIScript : MonoBehaviour {
 		case 2:
 			if (!isRunAnimation) {
 				animation.Stop (RunAnimation.name);
+				isRunAnimation = true;
 			}
 			break;
 		
