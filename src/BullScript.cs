@@ -70,6 +70,7 @@ public class BullScript : MonoBehaviour {
 	}
 	public void Death_Bull_AnimationPlay()
 	{
+		CancelInvoke("Attack_Bull_AnimationPlay");
 		isDeath_Animation = true;
 		isHurt_Animation = false;
 		isRun_Animation = false;
@@ -85,6 +86,7 @@ public class BullScript : MonoBehaviour {
 	{
 		hp -= damage;
 		if (hp <= 0) {
+			CancelInvoke("Run_Bull_AnimationPlay");
 			Death_Bull_AnimationPlay();
 		}
 		if (hp > 0) {

@@ -318,6 +318,21 @@ public class HighwayTests : SceneTest
 	}
 
 	[Fact]
+	public void BullKilledWhileItsRunAndAttackArePendingNeitherRunsNorAttacks()
+	{
+		Rig();
+		GameObject bull = Spawn("Bull", 3);
+		Host.Run(40); // touching the player since frame 20: an attack is pending
+		Shoot(1.5f, bull);
+		Host.Run(3);
+		Shoot(1.5f, bull);
+		Host.Run(3);
+		Assert.Equal(-40, bull.GetComponent<BullScript>().hp);
+		Assert.True(Host.RunUntil(() => bull == null, 90));
+		Assert.DoesNotContain(Host.Lines, l => l.EndsWith("Bull(Clone): Run_Animation") || l.EndsWith("Bull(Clone): Attack_Animtion"));
+	}
+
+	[Fact]
 	public void BullAttackTakesFifteenHealthAndEndsTheGameAtZero()
 	{
 		WeaponsScript.health = 20f;
