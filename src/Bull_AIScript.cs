@@ -577,7 +577,7 @@ public class Bull_AIScript : MonoBehaviour {
 					}
 				}		
 				
-				else if(PlayerPrefs.GetInt("WhichGunSelected") == 3)
+				else if(PlayerPrefs.GetInt("WhichGunSelected") == 2)
 				{
 					if(isShortRangeEnable)
 					{

@@ -175,6 +175,19 @@ public class EnemyTests : SceneTest
 	}
 
 	[Fact]
+	public void ShotgunHurtsTheBullAtShortRange()
+	{
+		Mission("DesertScene", 7);
+		PlayerPrefs.SetInt("WhichGunSelected", 2);
+		GameObject bull = Enemy(typeof(Bull_AIScript), "Untagged", new Vector3(0, 0, 4), typeof(Hit_BodyBull), hitName: "pCube1");
+		Host.Run(2);
+		Assert.Equal(110, bull.GetComponent<Bull_AIScript>().hp);
+		Shoot();
+		Host.Run(3);
+		Assert.Equal(-70, bull.GetComponent<Bull_AIScript>().hp);
+	}
+
+	[Fact]
 	public void BullRunningIntoThePlayerCostsFiftyHealth()
 	{
 		Mission("DesertScene", 1);
