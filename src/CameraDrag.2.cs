@@ -936,6 +936,8 @@ public partial class CameraDrag : MonoBehaviour
                 {
                     if (PlayerPrefs.GetInt("IngameSoundon") == 1)
                         audio.PlayOneShot(Button_Click_Sound);
+                    Destroy(Store_Gun);
+                    StoreGuns_SelectOnly_Once = true;
                     enumMAPObject = GameState_MAP_LastStand.CREDITS_UI;
                 }
                 missionTextGUIStyle.fontSize = 13;

@@ -239,6 +239,8 @@ public class MapTests : SceneTest
 		ClickAndRun(195, 583, 4);
 		Assert.NotNull(Host.FindAny("StoreGuns(Clone)"));
 		Assert.Contains(Host.Draws, d => d.Text == "Pistol ");
+		ClickAndRun(880, 580);
+		Assert.Null(Host.FindAny("StoreGuns(Clone)"));
 	}
 
 	[Fact]
