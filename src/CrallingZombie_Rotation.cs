@@ -16,13 +16,13 @@ public class CrallingZombie_Rotation : MonoBehaviour {
 }
 
 /// <summary>
-/// The first test reads this object's own tag, not the other collider's; the turn happens only
+/// The first test reads the other collider's tag; the turn happens only
 /// once.
 /// </summary>
 void OnCollisionEnter(Collision other)//If player in Range 
 {
 	//Callng Rotate 180 when colliding with Another Zombie
-	if(collider.gameObject.tag == "Zombie" || other.collider.gameObject.name == "Cralloing_Zombie_Body"){
+	if(other.collider.gameObject.tag == "Zombie" || other.collider.gameObject.name == "Cralloing_Zombie_Body"){
 
 		
 		if(!onlyonce)

@@ -164,12 +164,16 @@ public class EnemyTests : SceneTest
 	}
 
 	[Fact]
-	public void CrawlerTurnsAroundOnceWhenItBumpsIntoSomething()
+	public void CrawlerTurnsAroundOnceWhenItBumpsIntoAnotherZombie()
 	{
 		Mission("DesertScene", 1);
 		GameObject crawler = Walker("Crawler", new Vector3(0, 0, 20), typeof(CrallingZombie_Rotation));
 		crawler.tag = "Zombie";
-		Marker("Other", "Untagged", new Vector3(0, 0, 20.5f));
+		GameObject wall = Marker("Wall", "Untagged", new Vector3(0, 0, 20.5f));
+		Host.Run(2);
+		Assert.Equal(0f, crawler.transform.eulerAngles.y, 1);
+		UnityEngine.Object.Destroy(wall);
+		Marker("Other", "Zombie", new Vector3(0, 0, 20.5f));
 		Host.Run(2);
 		Assert.Equal(180f, crawler.transform.eulerAngles.y, 1);
 	}
