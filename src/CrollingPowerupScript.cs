@@ -33,7 +33,7 @@ public class CrollingPowerupScript : MonoBehaviour {
 			
 						GetComponent<UnityEngine.NavMeshAgent> ().speed = 0f;
 			
-			// onlyonce is never set back, so only this object's first freeze queues the 10 s
+			// onlyonce is set back once StopFlag clears, so each freeze queues its own 10 s
 			// restart.
 			if(onlyonce)
 				{
@@ -41,6 +41,9 @@ public class CrollingPowerupScript : MonoBehaviour {
 						onlyonce=false;
 				}	
 			
+				}
+		else {
+						onlyonce=true;
 				}
 		
 	}
