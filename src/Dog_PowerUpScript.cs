@@ -26,12 +26,16 @@ public class Dog_PowerUpScript : MonoBehaviour {
 						animation["Walk_DogAnimation"].normalizedSpeed = 1f;
 				}
 		
+		if (!WeaponsScript.StopFlag) {
+						onlyonce=true;
+				}
+		
 		// If both flags are set, this block runs last and its zero speed wins.
 		if (WeaponsScript.StopFlag) {
 						animation.Stop();
 						GetComponent<UnityEngine.NavMeshAgent> ().speed = 0f;
-			// onlyonce is never re-armed, so the animation restarts 10 s after the first freeze
-			// only.
+			// onlyonce is re-armed when the stop flag clears, so each freeze restarts the
+			// animation 10 s later.
 			if(onlyonce)
 				{
 						Invoke("Animationplay",10f);
