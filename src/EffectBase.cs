@@ -51,8 +51,8 @@ public class EffectBase : MonoBehaviour
 
 	public void RegisterLODInterest()
 	{
-		// Registers only when an EventManager exists. OnDisable unregisters in play mode without
-		// this check.
+		// Registers only when an EventManager exists. OnDisable unregisters in play mode with
+		// the same check.
 		if(EventManager.Instance != null)
 		{
 			EventManager.Instance.RegisterCallback(EventManager.EventID.LOD_SETTING_CHANGED, HandleLODChange);
@@ -280,7 +280,7 @@ public class EffectBase : MonoBehaviour
 	void OnDisable()
 	{
 		// Unregistering happens only in play mode.
-		if(Application.isPlaying)
+		if(Application.isPlaying && EventManager.Instance != null)
 		{
 			EventManager.Instance.UnregisterCallback(EventManager.EventID.LOD_SETTING_CHANGED, HandleLODChange);
 		}
