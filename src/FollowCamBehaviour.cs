@@ -42,9 +42,8 @@ public class FollowCamBehaviour : MonoBehaviour {
 	void MoveTowardsTargets(Vector3 directiontomove,Vector3 targetpos,Vector3 intialpos)	                       
 	{
 
-		// Moves at a fixed 9 units per second in the camera's local space, since Translate
-		// defaults to Space.Self.
-		this.transform.Translate(directiontomove.normalized*Time.deltaTime*9);
+		// Moves at a fixed 9 units per second in world space, along the shot direction.
+		this.transform.Translate(directiontomove.normalized*Time.deltaTime*9, Space.World);
 
 		// Stops 0.5 units short of the target along z, which assumes the shot travels toward +z.
 		if (this.transform.position.z>targetpos.z-0.5f) {

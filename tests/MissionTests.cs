@@ -534,10 +534,14 @@ public class MissionTests : SceneTest
 		Assert.Equal("LastStand_Map", Host.LevelRequested);
 	}
 
-	[Fact]
-	public void SniperShotIsFollowedByTheBulletCameraUpToItsTarget()
+	[Theory]
+	[InlineData(0f)]
+	[InlineData(30f)] // the player turned: the camera keeps to the shot's line
+	public void SniperShotIsFollowedByTheBulletCameraUpToItsTarget(float yaw)
 	{
 		Rig(4);
+		ws.transform.rotation = Quaternion.Euler(0, yaw, 0);
+		Host.FindAny("Zombie").transform.position = Quaternion.Euler(0, yaw, 0) * new Vector3(0, 0.5f, 10);
 		Camera main = Host.FindAny("Main Camera").camera;
 		GameObject follow = Host.Create("FollowCam", typeof(Camera), typeof(FollowCamBehaviour));
 		follow.GetComponent<FollowCamBehaviour>().MainCam = main;
@@ -546,7 +550,9 @@ public class MissionTests : SceneTest
 		Assert.False(main.enabled);
 		Assert.True(follow.camera.enabled);
 		Host.Run(20);
-		Assert.InRange(follow.transform.position.z, 5f, 9.5f);
+		Vector3 at = follow.transform.position;
+		Assert.InRange(new Vector2(at.x, at.z).magnitude, 5f, 9.5f);
+		Assert.Equal(at.z * Mathf.Tan(yaw * Mathf.Deg2Rad), at.x, 0.1f);
 		Assert.True(Host.RunUntil(() => !FollowCamBehaviour.isFollow, 20));
 		Host.Run(1);
 		Assert.True(main.enabled);

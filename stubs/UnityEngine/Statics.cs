@@ -222,6 +222,7 @@ namespace UnityEngine
 	public sealed class HideInInspector : Attribute { }
 
 	public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
+	public enum Space { World = 0, Self = 1 }
 	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
 	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
 	public enum TextClipping { Overflow, Clip }
