@@ -1353,8 +1353,9 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isLongRangeEnable == true)
 					{
 						DamageHealthZombie(80);
-						// Without a Stop first, this only plays once the current clip has ended,
-						// and damage repeats each frame until then.
+						// Stopping first lets the leg clip start at once, so the hit is applied
+						// only once.
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1375,6 +1376,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					if(isShortRangeEnable == true)
 					{
 						DamageHealthZombie(22);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1386,6 +1388,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isMidRangeEnable == true)
 					{
 						DamageHealthZombie(16);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1405,6 +1408,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					if(isShortRangeEnable == true)
 					{
 						DamageHealthZombie(32);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1416,6 +1420,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isMidRangeEnable == true)
 					{
 						DamageHealthZombie(31);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1427,6 +1432,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isLongRangeEnable == true)
 					{
 						DamageHealthZombie(29);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1446,6 +1452,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					if(isShortRangeEnable == true)
 					{
 						DamageHealthZombie(110);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1457,6 +1464,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isMidRangeEnable == true)
 					{
 						DamageHealthZombie(5);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1467,6 +1475,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isLongRangeEnable == true)
 					{
 						DamageHealthZombie(5);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1482,6 +1491,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					if(isShortRangeEnable == true)
 					{
 						DamageHealthZombie(190);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1493,6 +1503,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isMidRangeEnable == true)
 					{
 						DamageHealthZombie(180);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");
@@ -1504,6 +1515,7 @@ public class LadyZombie_AIScript : MonoBehaviour
 					else if(isLongRangeEnable == true)
 					{
 						DamageHealthZombie(170);
+						animation.Stop();
 						if(!animation.isPlaying)
 						{
 							animation.Play("LadyZombie_Leg_Hurt");

@@ -192,6 +192,21 @@ public class EnemyTests : SceneTest
 	}
 
 	[Fact]
+	public void EachLegShotOnTheLadyZombieCostsOneHit()
+	{
+		Mission("DesertScene", 30);
+		PlayerPrefs.SetInt("WhichGunSelected", 1);
+		LadyZombie_AIScript lady = Enemy(typeof(LadyZombie_AIScript), "LadyZombieLegs", new Vector3(0, 0, 4)).GetComponent<LadyZombie_AIScript>();
+		Host.Run(2);
+		int hp = lady.hp;
+		Shoot();
+		Host.Run(5);
+		Shoot(); // while the first hit's clip plays
+		Host.Run(10);
+		Assert.Equal(hp - 44, lady.hp);
+	}
+
+	[Fact]
 	public void BullRunningIntoThePlayerCostsFiftyHealth()
 	{
 		Mission("DesertScene", 1);
