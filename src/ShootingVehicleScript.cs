@@ -98,9 +98,9 @@ public class ShootingVehicleScript : MonoBehaviour {
 			//Truck is In Shooting Animation
 		case 3:
 
-			// isVehicleShootAnimation is never cleared, so while in state 3 the clip replays and
-			// MuzzleShoot and DrawTexture are queued every frame.
-			if (isVehicleShootAnimation)
+			// A shot is queued only when the previous one has landed, so the truck keeps
+			// shooting one shot at a time while in state 3.
+			if (isVehicleShootAnimation && !IsInvoking("MuzzleShoot") && !IsInvoking("DecreaseHealth"))
 			{
 				animation.Play(VehicleShoot.name);
 				isTargetActive = false;

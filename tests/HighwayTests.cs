@@ -359,8 +359,10 @@ public class HighwayTests : SceneTest
 		Assert.InRange(Time.time, 6f, 6.2f);
 		Assert.Equal(2f, WeaponsScript.health);
 		Assert.True(Printed("created Explosion(Clone)"));
-		Host.Run(3);
-		Assert.Equal("GameOver", Host.LevelRequested);
+		Host.Run(30);
+		Assert.Equal(2f, WeaponsScript.health);
+		Assert.True(Host.RunUntil(() => Host.LevelRequested == "GameOver", 200));
+		Assert.InRange(Time.time, 9f, 9.3f);
 		Assert.Contains(Host.Draws, d => d.Image == "lightBlood");
 	}
 }
