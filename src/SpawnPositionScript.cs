@@ -75,10 +75,8 @@ public class SpawnPositionScript : MonoBehaviour {
 		}
 		//wave3 (クルマを召喚)
 		if (waveNumber== 3 ){
-			// The count is set back to 0 every frame, so the limit test below always passes. In
-			// practice a vehicle is spawned on any frame in which no Vehicle-tagged object exists.
-			spawnNum_DrivingZombie=0;
-			isSpawning =true;
+			// The count is set back to 0 when a new wave starts, so each wave spawns at most its
+			// limit of vehicles, one at a time while no Vehicle-tagged object exists.
 			if(VEHICLE==null && spawnNum_DrivingZombie < 4)
 				{
 		        GameObject Vehicle_0 = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
@@ -89,36 +87,29 @@ public class SpawnPositionScript : MonoBehaviour {
 						// The vehicle is counted right away, so enemyCounter is non-zero on the
 						// same frame it appears.
 						enemyCounter ++;
+						spawnNum_DrivingZombie++;
 					
 				}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 		}//wave4 (クルマを召喚)
 		else if(waveNumber== 4 ){
-			spawnNum_DrivingZombie=0;
-			isSpawning =true;
 			if(VEHICLE==null && spawnNum_DrivingZombie < 5)
 				{
 	        GameObject Vehicle_0 = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
 				Instantiate(Vehicle_0, new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 						enemyCounter ++;
+						spawnNum_DrivingZombie++;
 				
 				}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 		}
 		//最後
 		else if(waveNumber== 5 ){
-			spawnNum_DrivingZombie=0;
-			isSpawning =true;
 			if(VEHICLE==null && spawnNum_DrivingZombie < 6)
 				{
 	        GameObject Vehicle_0 = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
 					Instantiate(Vehicle_0, new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 						enemyCounter ++;
+						spawnNum_DrivingZombie++;
 				}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 		}
 	}
 	
@@ -129,6 +120,7 @@ public class SpawnPositionScript : MonoBehaviour {
 	void UpdateWave()
 	{
 		waveNumber++;
+		spawnNum_DrivingZombie = 0;
 		
 		// waveに応じたSpawnZombieをstart
 		switch (waveNumber)
@@ -661,10 +653,6 @@ public class SpawnPositionScript : MonoBehaviour {
                 SpawanPoint.Add(1);
                 SpawanPoint.Add(2);
 			}
-			// count also rises here on every pass, including passes that spawned nothing. A group
-			// limited to 2 therefore ends after at most two passes, for example one spawn plus one
-			// extra increment.
-			count ++;
         }
 		count = 0;
 		while(count < spawnNum_FastZombie)
@@ -697,9 +685,6 @@ public class SpawnPositionScript : MonoBehaviour {
                 SpawanPoint.Add(1);
                 SpawanPoint.Add(2);
 			}
-			// The same extra increment as in the group above, so this group can also end with
-			// fewer than two spawns.
-			count ++;
         }
 		isSpawning = false;
 	}
