@@ -110,8 +110,6 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 		{	
 			
 			//------ SpawnVehicles----------
-			spawnNum_DrivingZombie = 0;
-		    isSpawning = true;
 			// A new car is made only when none is tagged on the road. It counts as one enemy, so
 			// the next wave waits for it to go.
 			if (VehicleAdded == null && spawnNum_DrivingZombie < 3)
@@ -120,10 +118,9 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 				// The spawn sits in a narrow lane on X, between -2 and 2, at ground height.
 				Instantiate(vehicle_go, new Vector3(Random.Range(-2f,2f), 0, (Random.Range(211,200))), Quaternion.Euler(0,0,0));
 	            enemyCounter++;
+	            spawnNum_DrivingZombie++;
 			}
 			
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			//------------------------------
 			
 		}
@@ -131,17 +128,14 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 		{	
 			
 			//------ SpawnVehicles----------
-			spawnNum_DrivingZombie = 0;
-		    isSpawning = true;
 			if (VehicleAdded == null && spawnNum_DrivingZombie < 4)
 	        {
 				GameObject vehicle_go = VehiclePrefabs[Random.Range(0, VehiclePrefabs.Length)];
 				Instantiate(vehicle_go, new Vector3(Random.Range(-2f,2f), 0, (Random.Range(211,200))), Quaternion.Euler(0,0,0));
 	            enemyCounter++;
+	            spawnNum_DrivingZombie++;
 			}
 			
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			//------------------------------
 		
 		}
@@ -149,17 +143,14 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 		{	
 			
 			//------ SpawnVehicles----------
-			spawnNum_DrivingZombie = 0;
-		    isSpawning = true;
 			if (VehicleAdded == null && spawnNum_DrivingZombie < 2)
 	        {
 				GameObject vehicle_go = VehiclePrefabs[Random.Range(0, VehiclePrefabs.Length)];
 				Instantiate(vehicle_go, new Vector3(Random.Range(-2f,2f), 0, (Random.Range(211,200))), Quaternion.Euler(0,0,0));
 	            enemyCounter++;
+	            spawnNum_DrivingZombie++;
 			}
 			
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			//------------------------------
 		
 		}
@@ -167,17 +158,14 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 		{	
 			
 			//------ SpawnVehicles----------
-			spawnNum_DrivingZombie = 0;
-		    isSpawning = true;
 			if (VehicleAdded == null && spawnNum_DrivingZombie < 3)
 	        {
 				GameObject vehicle_go = VehiclePrefabs[Random.Range(0, VehiclePrefabs.Length)];
 				Instantiate(vehicle_go, new Vector3(Random.Range(-2f,2f), 0, (Random.Range(211,200))), Quaternion.Euler(0,0,0));
 	            enemyCounter++;
+	            spawnNum_DrivingZombie++;
 			}
 			
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			//------------------------------
 		
 		}
@@ -185,17 +173,14 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 		{	
 			
 			//------ SpawnVehicles----------
-			spawnNum_DrivingZombie = 0;
-		    isSpawning = true;
 			if (VehicleAdded == null && spawnNum_DrivingZombie < 4)
 	        {
 				GameObject vehicle_go = VehiclePrefabs[Random.Range(0, VehiclePrefabs.Length)];
 				Instantiate(vehicle_go, new Vector3(Random.Range(-2f,2f), 0, (Random.Range(211,200))), Quaternion.Euler(0,0,0));
 	            enemyCounter++;
+	            spawnNum_DrivingZombie++;
 			}
 			
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			//------------------------------
 	
 		}
@@ -209,6 +194,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 	void UpdateWave()
 	{
 		waveNumber++;
+		spawnNum_DrivingZombie = 0;
 		switch (waveNumber)
 		{
 		
@@ -591,17 +577,16 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
         
         //Spawn Run zombies
 		spawnNum_RunZombie = 3;
-		// This loop also increments i in its header, so each spawn advances i twice. With
-		// spawnNum_RunZombie = 3, the second spawn takes i from 2 to 4, past the refill check at i
-		// > 2.
-		for (int i = 0; i < spawnNum_RunZombie; i++)
+		// Each spawn advances i once. With spawnNum_RunZombie = 3, the third spawn takes i from 2
+		// to 3, past the refill check at i > 2.
+		for (int i = 0; i < spawnNum_RunZombie; )
         {	
 			num = (int)SpawanPoint[Random.Range(0, SpawanPoint.Count)];
 			SpawanPoint.Remove(num);
 			
 			if(num == 1)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[2];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -612,7 +597,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			}
 			else if(num == 2)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[3];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -623,7 +608,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			}
 			else if(num == 3)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[1];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -651,7 +636,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			
 			if(num == 1)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[2];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -662,7 +647,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			}
 			else if(num == 2)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[3];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -674,7 +659,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			}
 			else if(num == 3)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[1];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -795,7 +780,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			
 			if(num == 1)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[0];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -806,7 +791,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			}
 			else if(num == 2)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[1];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -837,7 +822,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			
 			if(num == 1)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[2];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
@@ -848,7 +833,7 @@ public class SpawnPositionScriptLevel2 : MonoBehaviour
 			}
 			else if(num == 2)
 			{
-			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_MidRange.Length)];
+			    GameObject enemy = enemyPrefabs_ShortRange[Random.Range(0, enemyPrefabs_ShortRange.Length)];
 	            Transform position = spawnPoints_ShortRange[1];
 			
 	            Instantiate(enemy, position.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2.0f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position.rotation );
