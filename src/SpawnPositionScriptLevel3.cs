@@ -64,13 +64,11 @@ public class SpawnPositionScriptLevel3 : MonoBehaviour
 			 UpdateWave();
 		}		
 		// The vehicle branch runs every frame during a wave, not once. spawnNum_DrivingZombie is
-		// set to 0 just before the "< n" test, so that limit never stops a spawn. A new vehicle
-		// appears whenever none tagged "Vehicle" is found.
+		// reset when a wave starts and counts spawns, so the "< n" test caps vehicles per wave. A
+		// new vehicle appears whenever none tagged "Vehicle" is found and the cap is not reached.
 		if(waveNumber == 1)
 		{
-			spawnNum_DrivingZombie = 0;
 
-			isSpawning = true;
 			if(DrivingZombie == null && spawnNum_DrivingZombie<3)
 			{
 				GameObject objects = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
@@ -79,74 +77,59 @@ public class SpawnPositionScriptLevel3 : MonoBehaviour
 				// max, so it returns a value in 201..211, not 200..211.
 				Instantiate(objects,new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 				enemyCounter++;
+				spawnNum_DrivingZombie++;
 			}
-			spawnNum_DrivingZombie++;
-			// Clearing isSpawning here also clears it while a wave coroutine is still yielding. As
-			// a result, only the zero counter and the scene search gate the next wave.
-			isSpawning = false;
 		}
 			else if(waveNumber == 2)
 		{
-			spawnNum_DrivingZombie = 0;
 			
-			isSpawning = true;
 			if(DrivingZombie == null && spawnNum_DrivingZombie<4)
 			{
 				GameObject objects = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
 				
 				Instantiate(objects,new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 				enemyCounter++;
+				spawnNum_DrivingZombie++;
 			}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			
 		}
 		else if(waveNumber == 3)
 		{
-			spawnNum_DrivingZombie = 0;
 			
-			isSpawning = true;
 			if(DrivingZombie == null && spawnNum_DrivingZombie<3)
 			{
 				GameObject objects = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
 				
 				Instantiate(objects,new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 				enemyCounter++;
+				spawnNum_DrivingZombie++;
 			}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			
 		}
 		else if(waveNumber == 4)
 		{
-			spawnNum_DrivingZombie = 0;
 			
-			isSpawning = true;
 			if(DrivingZombie == null && spawnNum_DrivingZombie<5)
 			{
 				GameObject objects = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
 				
 				Instantiate(objects,new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 				enemyCounter++;
+				spawnNum_DrivingZombie++;
 			}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			
 		}
 		else if(waveNumber == 5)
 		{
-			spawnNum_DrivingZombie = 0;
 			
-			isSpawning = true;
 			if(DrivingZombie == null && spawnNum_DrivingZombie<6)
 			{
 				GameObject objects = VehiclePrefabs[Random.Range(0,VehiclePrefabs.Length)];
 				
 				Instantiate(objects,new Vector3(Random.Range(-2f,2f),0,Random.Range(211,200)),Quaternion.Euler(0,0,0));
 				enemyCounter++;
+				spawnNum_DrivingZombie++;
 			}
-			spawnNum_DrivingZombie++;
-			isSpawning = false;
 			
 		}
 	
@@ -158,6 +141,7 @@ public class SpawnPositionScriptLevel3 : MonoBehaviour
 	/// </summary>
 	void UpdateWave()
 	{
+		spawnNum_DrivingZombie = 0;
 		waveNumber++;		
 		switch(waveNumber)
 		{
@@ -592,7 +576,12 @@ public class SpawnPositionScriptLevel3 : MonoBehaviour
 		for (int i = 0; i < spawnNum_CrawlingZombie;)
 		{	
 			// The drawn id is removed but not used for placement, and there is no refill in this
-			// loop. If four draws empty a three-item pool, the index throws.
+			// loop beyond refilling all three ids when the pool is empty before a draw.
+			if (SpawanPoint.Count == 0) {
+				SpawanPoint.Add (1);
+				SpawanPoint.Add (2);
+				SpawanPoint.Add (3);
+			}
 			num = (int)SpawanPoint[Random.Range(0, SpawanPoint.Count)];
 			SpawanPoint.Remove(num);
 		
