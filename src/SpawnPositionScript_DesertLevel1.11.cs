@@ -55,6 +55,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
@@ -154,6 +155,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
@@ -261,6 +263,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[3], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
@@ -269,6 +272,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
                 
 
             }
@@ -277,6 +281,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
                 
 
             }
@@ -285,6 +290,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[3], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
                 
             }
 
@@ -349,6 +355,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[4], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
@@ -357,6 +364,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
@@ -365,6 +373,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
@@ -373,6 +382,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[4], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
             }
             else if (num == 7)
@@ -380,12 +390,14 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 8)
             {
                 Instantiate(enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             // Runs only after the eighth spawn, on the last pass.
@@ -450,6 +462,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
 
 
             }
