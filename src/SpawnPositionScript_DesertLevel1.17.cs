@@ -295,6 +295,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 					Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 				}  
 				
 				
@@ -442,6 +443,7 @@ IEnumerator SpawnZombies_Level24_Wave2(int wave) {
 					Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 				}  
 				
 				
