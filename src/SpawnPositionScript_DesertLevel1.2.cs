@@ -172,6 +172,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -262,6 +263,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -366,6 +368,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -471,6 +474,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
