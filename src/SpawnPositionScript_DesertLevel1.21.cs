@@ -57,6 +57,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			} else if (num == 4) {
 				GameObject clone_1 = enemyPrefabs_ShortRange[4];
@@ -64,6 +65,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 				
 			
 			} else if (num == 5) {
@@ -72,6 +74,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			
 			} else if (num == 6) {
@@ -80,6 +83,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			
 			} else if (num == 7) {
@@ -88,6 +92,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 			
 			} else if (num == 8) {
 				GameObject clone_1 = enemyPrefabs_ShortRange[3];
@@ -95,6 +100,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 				
 			
 			} else if (num == 9) {
@@ -103,6 +109,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			
 			} else if (num == 10) {
@@ -111,6 +118,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 			
 			} else if (num == 11) {
 				GameObject clone_1 = enemyPrefabs_ShortRange[4];
@@ -118,6 +126,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			
 			} else if (num == 12) {
@@ -126,6 +135,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			
 			} else if (num == 13) {
@@ -134,6 +144,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 
 			
 			} else if (num == 14) {
@@ -142,6 +153,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 			} 
 			// This runs only on the pass that spawned the last enemy, after its wait. Add appends
 			// without clearing, so any values still in the pool stay there and can then appear
@@ -216,6 +228,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 				
 			} else if (num == 4) {
 				GameObject clone_1 = enemyPrefabs_ShortRange[1];
@@ -341,6 +354,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (clone_1, clon_t.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), clon_t.rotation);
 				i=i+1;
 				yield return new WaitForSeconds(4.0f);
+				enemyCounter += 1;
 				
 			} else if (num == 4) {
 				GameObject clone_1 = enemyPrefabs_ShortRange[1];
