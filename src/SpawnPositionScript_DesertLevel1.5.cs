@@ -60,9 +60,9 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin,
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
-                // This branch does not increment enemyCounter, so an enemy from slot 3 is spawned
-                // but not counted.
+                // This branch increments enemyCounter, so an enemy from slot 3 is counted.
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -159,8 +159,9 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin,
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
-                // Slot 3 spawns without incrementing enemyCounter, the same as in wave 1.
+                // Slot 3 increments enemyCounter, the same as in wave 1.
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -267,8 +268,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                   spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
-                // Only slots 1 and 2 increment enemyCounter in this wave. The other eleven spawn
-                // without being counted.
+                // Every slot in this wave increments enemyCounter after its wait.
                 enemyCounter++;
             }
             else if (num == 2)
@@ -285,6 +285,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -294,6 +295,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -301,6 +303,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -308,6 +311,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -315,6 +319,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -322,6 +327,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -329,6 +335,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -336,6 +343,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -343,6 +351,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -350,6 +359,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 13)
             {
@@ -357,6 +367,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             // This refills 1 to 13 after the last spawn, the same set this wave started from.
@@ -420,8 +431,9 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin,
                     spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
-                // Slot 3 does not increment enemyCounter, as in the level 7 waves.
+                // Slot 3 increments enemyCounter, as in the level 7 waves.
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
