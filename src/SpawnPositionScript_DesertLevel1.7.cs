@@ -64,6 +64,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 4) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[2];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -73,6 +74,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 5) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[0];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -82,6 +84,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 6) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[3];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -91,6 +94,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 7) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -100,6 +104,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 8) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -109,6 +114,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			}
 
 			// True only on the pass that spawns the last enemy, after its wait. The loop ends
@@ -181,6 +187,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 4) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[0];
@@ -294,6 +301,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 4) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[0];
@@ -431,6 +439,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 4) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[0];
 				Transform TR = spawnPoints_ShortRange[3];
@@ -440,6 +449,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 5) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[0];
@@ -449,6 +459,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 6) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[2];
 				Transform TR = spawnPoints_ShortRange[1];
@@ -458,6 +469,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 7) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[0];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -467,6 +479,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 8) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[3];
@@ -476,6 +489,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 9) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[2];
 				Transform TR = spawnPoints_ShortRange[2];
@@ -485,6 +499,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 10) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[0];
 				Transform TR = spawnPoints_ShortRange[3];
@@ -494,6 +509,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 11) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[0];
@@ -503,6 +519,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 12) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[2];
 				Transform TR = spawnPoints_ShortRange[1];
@@ -512,6 +529,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 13) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[0];
 				Transform TR = spawnPoints_ShortRange[0];
@@ -521,6 +539,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 14) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[1];
 				Transform TR = spawnPoints_ShortRange[1];
@@ -530,6 +549,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 15) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[3];
 				Transform TR = spawnPoints_ShortRange[1];
@@ -539,6 +559,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} else if (num == 16) {                                        
 				GameObject GO = enemyPrefabs_ShortRange[3];
 				Transform TR = spawnPoints_ShortRange[1];
@@ -548,6 +569,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				yield return new WaitForSeconds (4F);
 				
+				++enemyCounter;
 			} 
 			
 			// Runs once, after the sixteenth enemy's wait, and appends slots 1 to 8.

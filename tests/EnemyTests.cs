@@ -15,7 +15,7 @@ public class EnemyTests : SceneTest
 		Host.Reset();
 		SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter = mission;
 		SpawnPositionScript_DesertLevel1.enemyCounter = SpawnPositionScript_HelicopterLevel1.enemyCounter = 0;
-		New_AIScript.NumberZombieKilled = WeaponsScript.COINS_GAINED = WeaponsScript.XP_GAINED = 0;
+		New_AIScript.NumberZombieKilled = New_AIScript.BloodClaw_Counter = WeaponsScript.COINS_GAINED = WeaponsScript.XP_GAINED = 0;
 		VehicleScript.NumberOfTruckDestroy = 0;
 		WeaponsScript.health = 100f;
 		WeaponsScript.enumINGameObject = WeaponsScript.GameState_INGame_LastStand.INGameUI;
@@ -93,6 +93,15 @@ public class EnemyTests : SceneTest
 		for (GameObject z; (z = GameObject.FindGameObjectWithTag("Zombie")) != null; z.tag = "Untagged") UnityEngine.Object.Destroy(z);
 		Host.Run(3);
 		Assert.Equal(2, spawner.waveNumber);
+	}
+
+	[Fact]
+	public void DesertWaveCountsEveryEnemyItSpawns()
+	{
+		SpawnPositionScript_DesertLevel1 spawner = Desert(17);
+		Host.Run(7 * 120 + 30);
+		Assert.Equal(7, SpawnPositionScript_DesertLevel1.enemyCounter);
+		Assert.Equal(1, spawner.waveNumber);
 	}
 
 	[Theory]
