@@ -16,7 +16,7 @@ public class SpriteGUI : MonoBehaviour
 	
 	public int framePerSeconds = 30;
 	public int index = 0;
-	private static float waitTime = 0.0f;
+	private float waitTime = 0.0f;
 	
 	public int depthOfGUI ;
 	
