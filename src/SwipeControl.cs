@@ -350,7 +350,6 @@ public class SwipeControl : MonoBehaviour {
 	/// </summary>
 	public void OnEnable(){
 		_instance = null;
-		startValue = 0;
 		currentValue = 0;
 		smoothValue = 0f;
 		controlEnabled = true;
