@@ -988,6 +988,7 @@ public class WeaponsScript : MonoBehaviour
 			if(GUI.Button (new Rect (255, 280, 260, 125), string.Empty, startButton))
 			{
 				
+				Time.timeScale = 1;
 				Application.LoadLevel ("LastStand_Map");
 				
 			}
@@ -1844,6 +1845,8 @@ public class WeaponsScript : MonoBehaviour
 					}
 					
 					GetComponent<CameraControllerScript>().enabled= true;
+					CancelInvoke("fadeOutTime");
+					Time.timeScale = 1;
 					Application.LoadLevel ("LastStand_Map");
 					
 				}
