@@ -35,10 +35,12 @@ public class Male_ZombiePowerUpScript : MonoBehaviour {
 						Invoke("Animationplay",10f);
 						onlyonce=false;
 				}	
-			// Because it is reset here, another 10 s Animationplay is queued on every frame while
-			// StopFlag holds.
-			onlyonce=true;	
 			
+				}
+		else
+				{
+			// Reset once StopFlag clears, so the next stop queues Animationplay again.
+			onlyonce=true;
 				}
 		
 		

@@ -31,12 +31,15 @@ public class SlowZombie1Script : MonoBehaviour {
 		if (WeaponsScript.StopFlag) {
 			animation.Stop();
 			GetComponent<UnityEngine.NavMeshAgent> ().speed = 0f;
-			// OnlyOnce is never reset, so only the first freeze schedules the 10 s restart.
+			// OnlyOnce is set back once StopFlag clears, so each freeze schedules its own 10 s restart.
 			if(OnlyOnce)
 			{
 				Invoke("Animationplay",10f);
 				OnlyOnce=false;
 			}
+		}
+		else {
+			OnlyOnce=true;
 		}
 		
 		
