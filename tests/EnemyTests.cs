@@ -288,6 +288,28 @@ public class EnemyTests : SceneTest
 		WeaponsScript.StopFlag = false;
 	}
 
+	[Theory]
+	[InlineData(typeof(SlowZombie1Script))]
+	[InlineData(typeof(FastZombie1Script))]
+	[InlineData(typeof(CreepingPowerupScript))]
+	[InlineData(typeof(CrollingPowerupScript))]
+	[InlineData(typeof(Dog_PowerUpScript))]
+	[InlineData(typeof(Male_ZombiePowerUpScript))]
+	public void EachTenSecondFreezeRestartsTheAnimationOnceAtItsEnd(Type script)
+	{
+		Mission("DesertScene", 1);
+		GameObject enemy = Host.Create("Enemy", script, typeof(Animation), typeof(NavMeshAgent), typeof(BoxCollider));
+		enemy.animation.clip = enemy.animation.GetClip("Walk");
+		for (int freeze = 1; freeze <= 2; freeze++)
+		{
+			WeaponsScript.StopFlag = true;
+			Host.Run(300);
+			WeaponsScript.StopFlag = false;
+			Host.Run(20);
+			Assert.Equal(freeze, Count("animation Enemy: Walk"));
+		}
+	}
+
 	[Fact]
 	public void AirStrikeDropsBombsThatKillTheZombiesAroundWhereTheyLand()
 	{
