@@ -310,16 +310,11 @@ public class SpawnPositionScriptLevel3 : MonoBehaviour
 				enemyCounter++;
 
 			} 
-				// The extra increment below makes i advance by 2 on a spawn and by 1 on a draw
-				// that matches no branch. With spawnNum_Dog = 3, that gives two spawns when the
-				// first draw hits a lane.
 				if (i > 2) {
 				SpawanPoint.Add (1);
 				SpawanPoint.Add (2);
 				SpawanPoint.Add (3);
 			}
-			// This is a second increment of i on top of the one inside each branch.
-			i++;
 		}
 		
 		isSpawning = false;
