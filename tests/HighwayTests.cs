@@ -174,6 +174,39 @@ public class HighwayTests : SceneTest
 		Assert.Equal(2, Wave(spawner));
 	}
 
+	[Theory]
+	[InlineData(typeof(SpawnPositionScript), 2)]
+	[InlineData(typeof(SpawnPositionScriptLevel2), 0)]
+	[InlineData(typeof(SpawnPositionScriptLevel3), 0)]
+	public void FieldClearedDuringAWavesPausesDoesNotStartTheNextWave(Type type, int wavesDone)
+	{
+		Rig();
+		MonoBehaviour spawner = Spawner(type, "Fast");
+		type.GetField("waveNumber").SetValue(spawner, wavesDone);
+		Host.FrameStep = 0.5f;
+		Host.RunUntil(() =>
+		{
+			foreach (string name in new[] { "Fast(Clone)", "Truck(Clone)" })
+				if (GameObject.Find(name) != null) UnityEngine.Object.Destroy(GameObject.Find(name));
+			return false;
+		}, 12);
+		Assert.Equal(wavesDone + 1, Wave(spawner));
+		Assert.Null(Host.LevelRequested);
+	}
+
+	[Fact]
+	public void Level3Wave4SpawnsAllEightFromAThreeIdPool()
+	{
+		Rig();
+		MonoBehaviour spawner = Spawner(typeof(SpawnPositionScriptLevel3), "Fast");
+		typeof(SpawnPositionScriptLevel3).GetField("waveNumber").SetValue(spawner, 3);
+		Host.FrameStep = 0.5f;
+		Host.Run(100);
+		Assert.Equal(4, Wave(spawner));
+		Assert.DoesNotContain(Host.Lines, l => l.Contains("] error: "));
+		Assert.Equal(8, Host.Lines.FindAll(l => l.EndsWith("created Fast(Clone)")).Count);
+	}
+
 	[Fact]
 	public void Highway3Scene2RunsElevenWavesThenHolds()
 	{
