@@ -5,7 +5,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The effects demo scene (jobs F3, F4), built as Play/effects.args builds it.</summary>
+/// <summary>The effects demo scene, built as Play/effects.args builds it.</summary>
 public class EffectsTests : SceneTest
 {
 	public override void Dispose() { Host.ClipLength = 1f; }
@@ -141,7 +141,7 @@ public class EffectsTests : SceneTest
 		return ((System.Collections.IList)Read(tracker, "_emitterPositions")).Cast<KeyValuePair<Vector3, float>>().Select(p => p.Key).ToList();
 	}
 
-	// ---- F3: the demo ----
+	// ---- the demo ----
 
 	[Fact]
 	public void TesterKeysSwapTheEffectLodReachesEveryEffectAndTheCameraEasesToIt()
@@ -265,7 +265,7 @@ public class EffectsTests : SceneTest
 		Assert.Equal(1f, roar.volume);
 	}
 
-	// ---- F4: the building blocks ----
+	// ---- the building blocks ----
 
 	[Theory]
 	[InlineData(false)]

@@ -10,8 +10,8 @@ public class HighwayTests : SceneTest
 	/// <summary>The highway scene of Play/highway.args (without its GUI and road shots): the player
 	/// (tag Player) with the gun target the runners chase (tag TargetGun), range markers at 8 and 16,
 	/// four spawn points 4 ahead, and the enemy prefabs, each a root with its script and a hit
-	/// collider child for the bullets; with the dog, bull and shooting truck the E4, E5 and E8
-	/// commands add.</summary>
+	/// collider child for the bullets; with the dog, bull and shooting truck that the
+	/// README's commands add.</summary>
 	static void Rig(bool gunTarget = true)
 	{
 		Host.Create("Player", typeof(BoxCollider)).tag = "Player";
@@ -136,7 +136,7 @@ public class HighwayTests : SceneTest
 		Host.FrameStep = 1f / 30f;
 	}
 
-	// ---- S3 waves and S4 objectives ----
+	// ---- waves and objectives ----
 
 	[Theory]
 	[InlineData(typeof(SpawnPositionScript), 3)]
@@ -242,7 +242,7 @@ public class HighwayTests : SceneTest
 		Assert.Equal(achieved, type == typeof(SpawnPositionScriptLevel2) ? WeaponsScript.S2_ObjectFlagPlayerHealth : SpawnPositionScriptLevel3.S3_ObjectGameTimer);
 	}
 
-	// ---- E6 runners and fast zombies ----
+	// ---- runners and fast zombies ----
 
 	[Fact]
 	public void RunnerChasesBitesForTwentyFiveAndEndsTheGameAtZero()
@@ -304,7 +304,7 @@ public class HighwayTests : SceneTest
 		Assert.InRange(Time.time, 2.9f, 3.3f);
 	}
 
-	// ---- E4 dog ----
+	// ---- dog ----
 
 	[Fact]
 	public void DogShotDiesAndCountsInTheSharedKillCounter()
@@ -331,7 +331,7 @@ public class HighwayTests : SceneTest
 		Assert.Equal("GameOver", Host.LevelRequested);
 	}
 
-	// ---- E5 bull ----
+	// ---- bull ----
 
 	[Fact]
 	public void BullDiesOnTheSecondHurtGoesAndCountsAKill()
@@ -378,7 +378,7 @@ public class HighwayTests : SceneTest
 		Assert.Equal("GameOver", Host.LevelRequested);
 	}
 
-	// ---- E8 shooting truck ----
+	// ---- shooting truck ----
 
 	[Fact]
 	public void ShootingTruckEntersThenShootsOneHealthAShotUntilGameOver()

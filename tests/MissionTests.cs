@@ -17,7 +17,7 @@ public class MissionTests : SceneTest
 	}
 	WeaponsScript ws;
 
-	/// <summary>The scene of a mission (jobs.md 1.3), started with the gun of key WhichGunSelected.</summary>
+	/// <summary>The scene of a mission, started with the gun of key WhichGunSelected.</summary>
 	WeaponsScript Rig(int gun = 1, int mission = 1)
 	{
 		Host.LevelName = "DesertScene";
