@@ -31,7 +31,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
             // that case i does not advance, and the next draw follows at once with no wait.
             SpawanPoint.Remove(num); //Remove that one from list
 
-            // Only slots 1 and 2 add to enemyCounter. They add after the 4-second wait, so the
+            // Every slot adds to enemyCounter. Each adds after the 4-second wait, so the
             // counter lags the actual spawn by that delay.
             if (num==1)
             {
@@ -61,6 +61,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -71,6 +72,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -79,6 +81,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -87,6 +90,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -95,6 +99,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -103,6 +108,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -111,6 +117,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -119,6 +126,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -127,6 +135,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -135,6 +144,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 13)
             {
@@ -143,6 +153,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 14)
             {
@@ -151,6 +162,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 15)
             {
@@ -159,6 +171,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 16)
             {
@@ -167,6 +180,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             // True only on the pass that made the 16th spawn, after its wait. Values 1–7 are added
@@ -235,6 +249,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -243,6 +258,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -251,6 +267,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -259,6 +276,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             // True only after the sixth spawn. Undrawn values stay in the list, so after this
@@ -304,7 +322,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
-                // As elsewhere, only slots 1 and 2 count toward enemyCounter, and only after the
+                // As elsewhere, every slot counts toward enemyCounter, and only after the
                 // wait.
                 enemyCounter++;
             }
@@ -324,6 +342,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -332,6 +351,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -340,6 +360,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -348,6 +369,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -357,6 +379,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             // True only after the seventh spawn.
@@ -418,6 +441,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -426,6 +450,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -434,6 +459,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -442,6 +468,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -450,6 +477,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             // This refill adds values 1–10, three more than the other waves. Those ten values are
@@ -498,7 +526,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
-                // Only slots 1 and 2 add to enemyCounter, after the wait.
+                // Every slot adds to enemyCounter, after the wait.
                 enemyCounter++;
             }
             else if (num == 2)
@@ -517,6 +545,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -525,6 +554,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -533,6 +563,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -541,6 +572,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -549,6 +581,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -557,6 +590,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[3].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -567,6 +601,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[0].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -575,6 +610,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 spawnPoints_ShortRange[1].rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             // True only after the tenth spawn. Only 1–7 are added back, so 8–10 stay in the list

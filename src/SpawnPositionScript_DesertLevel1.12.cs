@@ -47,6 +47,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -143,24 +144,28 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[3], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
                 Instantiate(enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
                 Instantiate(enemyPrefabs_ShortRange[3], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             // After the sixth spawn, values 1 to 8 are added back, whatever is still left in the
@@ -216,36 +221,42 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
                 Instantiate(enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
                 Instantiate(enemyPrefabs_ShortRange[3], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 7)
             {
                 Instantiate(enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 8)
             {
                 Instantiate(enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             // The pool gets values 1 to 8 back once all eight spawns are done.
@@ -298,6 +309,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -379,6 +391,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {

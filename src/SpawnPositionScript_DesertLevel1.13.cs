@@ -52,7 +52,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 yield return new WaitForSeconds(4);
                 // The counter rises only after the four-second wait, so it trails the spawn. If
                 // the coroutine is stopped during the wait, this enemy is never counted. In this
-                // wave only slots 1 and 2 add to it.
+                // wave every slot adds to it.
                 enemyCounter++;
             }
             else if (num == 2)
@@ -73,6 +73,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -83,6 +84,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -92,6 +94,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -101,6 +104,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -110,6 +114,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -119,6 +124,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -128,6 +134,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -137,6 +144,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -146,6 +154,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -155,6 +164,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 13)
             {
@@ -164,6 +174,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 14)
             {
@@ -173,6 +184,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 15)
             {
@@ -183,6 +195,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 16)
             {
@@ -192,6 +205,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 
@@ -247,7 +261,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
-                // Only slots 1 and 2 add to enemyCounter in this wave, and they do so after the
+                // Every slot adds to enemyCounter in this wave, and does so after the
                 // wait.
                 enemyCounter++;
             }
@@ -269,6 +283,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -278,6 +293,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -287,6 +303,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -296,6 +313,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -305,6 +323,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -314,6 +333,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             
             // This runs once, on the final pass, and puts back the values 1 to 8, the same slots
@@ -384,8 +404,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefab, transform.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform.rotation);
 
                 i++;
-                // Slot 3 is the only branch in this wave that does not add to enemyCounter.
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -529,8 +549,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemyPrefab, transform.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform.rotation);
 
                 i++;
-                // Slot 3 is again the only branch here that does not add to enemyCounter.
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 4)
             {

@@ -41,8 +41,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				// after the enemy appears, and it never rises if the coroutine is stopped during
 				// the wait.
 				yield return new WaitForSeconds(4);
-				// Only slots 1 and 2 add to enemyCounter in this wave; the other slots spawn
-				// without counting.
+				// Every slot adds to enemyCounter in this wave.
 				enemyCounter++;
             }
             else if(num == 2)
@@ -61,6 +60,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 4)
             {
@@ -69,6 +69,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[4].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 5)
             {
@@ -77,6 +78,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 6)
             {
@@ -85,6 +87,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 7)
             {
@@ -93,6 +96,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[4].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 8)
             {
@@ -101,6 +105,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 9)
             {
@@ -109,6 +114,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 10)
             {
@@ -117,6 +123,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[4].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             
             
@@ -167,7 +174,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
-				// In this wave only slots 1 and 2 add to enemyCounter, four seconds after their
+				// In this wave every slot adds to enemyCounter, four seconds after its
 				// spawn.
 				enemyCounter++;
             }
@@ -187,6 +194,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 4)
             {
@@ -195,6 +203,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 5)
             {
@@ -203,6 +212,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 6)
             {
@@ -211,6 +221,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 7)
             {
@@ -219,6 +230,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 8)
             {
@@ -227,6 +239,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             
             
@@ -267,7 +280,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
-				// Every slot except 3 adds to enemyCounter in this wave, each four seconds after
+				// Every slot adds to enemyCounter in this wave, each four seconds after
 				// its spawn.
 				enemyCounter++;
             }
@@ -287,6 +300,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 4)
             {
@@ -368,7 +382,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
-				// Every slot except 3 adds to enemyCounter here, always after the four second
+				// Every slot adds to enemyCounter here, always after the four second
 				// wait.
 				enemyCounter++;
             }
@@ -389,6 +403,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
                 i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
             }
             else if(num == 4)
             {

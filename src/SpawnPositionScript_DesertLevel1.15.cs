@@ -56,6 +56,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange3, transform3.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform3.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 4)
 			{
@@ -66,6 +67,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange4, transform4.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform4.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 5)
 			{
@@ -74,6 +76,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange5, transform5.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform5.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 6)
 			{
@@ -82,6 +85,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange6, transform6.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform6.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 7)
 			{
@@ -90,6 +94,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange7, transform7.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform7.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 8)
 			{
@@ -98,6 +103,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange8, transform8.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform8.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 9)
 			{
@@ -106,6 +112,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange9, transform9.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform9.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 10)
 			{
@@ -114,6 +121,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange10, transform10.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform10.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 11)
 			{
@@ -122,6 +130,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange11, transform11.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform11.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 12)
 			{
@@ -130,6 +139,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange12, transform12.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform12.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 13)
 			{
@@ -138,6 +148,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange13, transform13.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform13.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 14)
 			{
@@ -146,6 +157,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange14, transform14.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform14.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			// This only becomes true after the 14th spawn and its wait, right before the loop
 			// ends. It restores the numbers 1 to 14 for whichever wave draws next.
@@ -218,6 +230,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange3, transform3.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform3.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 4)
 			{
@@ -325,6 +338,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				UnityEngine.Object.Instantiate(enemyPrefabs_ShortRange3, transform3.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), transform3.rotation);
 				i++;
 				yield return new WaitForSeconds(4f);
+				enemyCounter++;
 			}
 			else if (num == 4)
 			{

@@ -38,7 +38,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				// seconds after the final enemy appears.
 				yield return new WaitForSeconds(4);
 				// The tally rises only after the wait, 4 seconds after the spawn, and in this wave
-				// only for draws 1 and 2.
+				// for every draw.
 				enemyCounter++;
 			}
 			else if (num==2)
@@ -56,8 +56,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Transform position = spawnPoints_ShortRange[2];
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
-				// From here on, draws spawn enemies that are not added to enemyCounter.
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==4)
 			{
@@ -66,6 +66,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==5)
 			{
@@ -74,6 +75,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==6)
 			{
@@ -82,6 +84,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==7)
 			{
@@ -90,6 +93,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==8)
 			{
@@ -98,6 +102,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==9)
 			{
@@ -106,6 +111,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==10)
 			{
@@ -114,6 +120,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==11)
 			{
@@ -122,6 +129,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==12)
 			{
@@ -130,6 +138,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==13)
 			{
@@ -138,6 +147,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==14)
 			{
@@ -146,6 +156,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 
 			// i exceeds 13 only after the 14th spawn, so this refill runs once at the end of the
@@ -167,7 +178,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
 	/// <summary>
 	/// Spawns 7 enemies from pool values 1–7, using prefabs 0–1 and spawn points 0–2. Every draw
-	/// except 3 adds to enemyCounter after its wait. The pool must hold at least 7 values in 1–7,
+	/// adds to enemyCounter after its wait. The pool must hold at least 7 values in 1–7,
 	/// or the index throws once the pool is empty.
 	/// </summary>
 	IEnumerator SpawnZombies_Level_New6_Wave1(int wave)
@@ -198,12 +209,12 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 			}
 			else if (num==3)
 			{
-				// Draw 3 spawns an enemy without counting it toward enemyCounter.
 				GameObject type_zombie = enemyPrefabs_ShortRange[0];
 				Transform position = spawnPoints_ShortRange[2];
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==4)
 		   {
@@ -271,7 +282,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 
 	/// <summary>
 	/// Spawns 14 enemies from pool values 1–14, with the same 4 second pacing (about 56 seconds in
-	/// total). Every draw except 3 adds to enemyCounter after its wait. The pool must hold at least
+	/// total). Every draw adds to enemyCounter after its wait. The pool must hold at least
 	/// 14 values in 1–14 when the wave starts.
 	/// </summary>
 	IEnumerator SpawnZombies_Level_New6_Wave2(int wave)
@@ -302,12 +313,12 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 			}
 			else if (num==3)
 			{
-				// Draw 3 is the only spawn in this wave that enemyCounter skips.
 				GameObject type_zombie = enemyPrefabs_ShortRange[0];
 				Transform position = spawnPoints_ShortRange[2];
 				Instantiate (type_zombie, position.position-new Vector3(Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,Random.Range(spawnZOffsetMin,spawnZOffsetMax)), position.rotation);
 				i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			else if (num==4)
 			{

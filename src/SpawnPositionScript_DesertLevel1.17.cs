@@ -77,6 +77,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 4)
 			{
@@ -86,6 +87,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 5)
 			{
@@ -95,6 +97,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			} 
 		else if(num == 6)
 			{
@@ -104,6 +107,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 7)
 			{
@@ -113,6 +117,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 8)
 			{
@@ -122,6 +127,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 9)
 			{
@@ -131,6 +137,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 10)
 			{
@@ -140,6 +147,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 			yield return new WaitForSeconds(4);
+			enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 11)
 			{
@@ -149,6 +157,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 		} 
 		else if(num == 12)
 			{
@@ -158,6 +167,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 13)
 			{
@@ -167,6 +177,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		else if(num == 14)
 			{
@@ -176,6 +187,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		else if (num == 15)
 			{
@@ -185,6 +197,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		else if (num == 16)
 			{
@@ -194,6 +207,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		
 		else if (num == 17)
@@ -204,6 +218,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		else if (num == 18)
 			{
@@ -213,6 +228,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 		else if (num == 19)
 			{
@@ -222,6 +238,7 @@ IEnumerator SpawnZombies_Level_New6_Wave3(int wave){
 				Instantiate(enemyPre, spawnPos.position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin,spawnXOffsetMax),-2,UnityEngine.Random.Range(spawnZOffsetMin,spawnZOffsetMax)), spawnPos.rotation);
 			i++;
 				yield return new WaitForSeconds(4);
+				enemyCounter = enemyCounter + 1;
 			}
 			
 			

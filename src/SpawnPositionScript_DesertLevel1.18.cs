@@ -47,8 +47,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				// Scaled game time, so the wave takes at least 17 × 4 = 68 seconds. The last spawn
 				// also waits before isSpawning clears.
 				yield return new WaitForSeconds(4);
-				// enemyCounter rises only in the branches for values 1 and 2, and only after the
-				// wait.
+				// enemyCounter rises in every branch, and only after the wait.
 				enemyCounter++;
 			}
 			
@@ -73,6 +72,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 4)
@@ -84,6 +84,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 5)
@@ -95,6 +96,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 6)
@@ -106,6 +108,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 7)
@@ -117,6 +120,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 8)
@@ -128,6 +132,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 9)
@@ -139,6 +144,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 10)
@@ -150,6 +156,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 11)
@@ -161,6 +168,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 12)
@@ -172,6 +180,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 13)
@@ -183,6 +192,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 14)
@@ -194,6 +204,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 				
 			else if (num == 15)
@@ -205,6 +216,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 				
 			else if (num == 16)
@@ -216,6 +228,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 				
 			else if (num == 17)
@@ -227,6 +240,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			// True only on the pass where i reaches 17, which is also the loop's last pass, so the
 			// pool is refilled once per wave.
@@ -293,7 +307,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				// Four seconds of scaled time per spawn, so at least 48 seconds per wave.
 				yield return new WaitForSeconds(4);
-				// enemyCounter rises only in the branches for values 1 and 2, after the wait.
+				// enemyCounter rises in every branch, after the wait.
 				enemyCounter++;
 			}
 			
@@ -318,6 +332,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 4)
@@ -329,6 +344,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 5)
@@ -340,6 +356,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 6)
@@ -351,6 +368,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 7)
@@ -362,6 +380,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 8)
@@ -373,6 +392,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 9)
@@ -384,6 +404,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 10)
@@ -395,6 +416,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 11)
@@ -406,6 +428,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 12)
@@ -417,6 +440,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			// Reached only on the last pass, when i is 12, so the refill happens once per wave.
@@ -475,7 +499,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				
 				// Four seconds of scaled time per spawn, so at least 56 seconds per wave.
 				yield return new WaitForSeconds(4);
-				// enemyCounter rises only in the branches for values 1 and 2, after the wait.
+				// enemyCounter rises in every branch, after the wait.
 				enemyCounter++;
 			}
 			
@@ -500,6 +524,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 4)
@@ -511,6 +536,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 5)
@@ -522,6 +548,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 6)
@@ -533,6 +560,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 7)
@@ -544,6 +572,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 8)
@@ -555,6 +584,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 9)
@@ -566,6 +596,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 10)
@@ -577,6 +608,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 11)
@@ -588,6 +620,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 			
 			else if (num == 12)
@@ -599,6 +632,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 		
 			else if (num == 13)
@@ -610,6 +644,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 		
 			else if (num == 14)
@@ -621,6 +656,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i ++;
 				
 				yield return new WaitForSeconds(4);
+				enemyCounter++;
 			}
 					
 			// Reached only on the last pass, when i is 14, so the refill happens once per wave.

@@ -49,7 +49,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 // is cleared.
                 yield return new WaitForSeconds(4.0f);
                 // This is counted only after the wait, so enemyCounter lags the spawned enemy by
-                // four seconds. It is counted only for slots 1 and 2.
+                // four seconds. Every slot is counted.
                 enemyCounter++;
 
             }
@@ -69,6 +69,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go2, sp2.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp2.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
 
             }
             else if (num==4)
@@ -78,6 +79,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go3, sp3.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp3.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==5)
             {
@@ -86,6 +88,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go4, sp4.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp4.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==6)
             {
@@ -94,6 +97,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go5, sp5.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp5.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==7)
             {
@@ -102,6 +106,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go6, sp6.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp6.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==8)
             {
@@ -110,6 +115,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go7, sp7.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp7.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==9)
             {
@@ -118,6 +124,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go8, sp8.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp8.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==10)
             {
@@ -126,6 +133,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go9, sp9.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp9.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==11)
             {
@@ -134,6 +142,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go10, sp10.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp10.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==12)
             {
@@ -142,6 +151,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go11, sp11.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp11.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==13)
             {
@@ -150,6 +160,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go12, sp12.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp12.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num==14)
             {
@@ -158,6 +169,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go13, sp13.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp13.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 15)
             {
@@ -168,6 +180,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go14, sp14.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp14.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 16)
             {
@@ -176,6 +189,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go15, sp15.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp15.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 17)
             {
@@ -184,6 +198,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go16, sp16.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp16.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 18)
             {
@@ -192,6 +207,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go17, sp17.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp17.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             // Refilling happens once the final enemy has spawned and its wait has ended. It
             // happens before isSpawning is cleared, so the next wave does not start drawing from
@@ -267,6 +283,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go2, sp2.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp2.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
 
             }
             else if (num == 4)
@@ -276,6 +293,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go3, sp3.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp3.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -284,6 +302,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go4, sp4.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp4.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -292,6 +311,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go5, sp5.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp5.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -300,6 +320,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go6, sp6.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp6.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -308,6 +329,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go7, sp7.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp7.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -316,6 +338,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go8, sp8.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp8.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -324,6 +347,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go9, sp9.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp9.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -332,6 +356,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go10, sp10.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp10.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -340,6 +365,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go11, sp11.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp11.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 13)
             {
@@ -350,6 +376,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go12, sp12.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp12.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 14)
             {
@@ -358,6 +385,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go13, sp13.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp13.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             // The refill runs after the fourteenth spawn and its wait, restoring all fourteen
             // slots for the next wave.
@@ -434,6 +462,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go2, sp2.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp2.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
 
             }
             else if (num == 4)
@@ -443,6 +472,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go3, sp3.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp3.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -451,6 +481,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go4, sp4.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp4.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -459,6 +490,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go5, sp5.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp5.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -467,6 +499,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go6, sp6.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp6.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -475,6 +508,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go7, sp7.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp7.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -483,6 +517,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go8, sp8.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp8.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -493,6 +528,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go9, sp9.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp9.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -501,6 +537,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go10, sp10.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp10.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -509,6 +546,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go11, sp11.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp11.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 13)
             {
@@ -517,6 +555,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go12, sp12.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp12.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             else if (num == 14)
             {
@@ -525,6 +564,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(go13, sp13.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), sp13.rotation);
                 i++;
                 yield return new WaitForSeconds(4.0f);
+                enemyCounter++;
             }
             // The pool is refilled after the last spawn's wait so that the following wave can draw
             // all fourteen slots again.

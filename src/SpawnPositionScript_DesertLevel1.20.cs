@@ -52,7 +52,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 // WaitForSeconds uses scaled time, so with Time.timeScale at 0 the wave holds
                 // here.
                 yield return new WaitForSeconds(4f);
-                // Only slots 1 and 2 are counted, and only after the wait. The counter trails the
+                // Every slot is counted, and only after the wait. The counter trails the
                 // spawn by 4 s, and if the coroutine is stopped during that wait, that enemy is
                 // never counted.
                 enemyCounter++;
@@ -81,6 +81,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -92,6 +93,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -102,6 +104,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -115,6 +118,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -126,6 +130,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
 
@@ -136,6 +141,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -147,6 +153,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -158,6 +165,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
 
@@ -168,6 +176,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
 
@@ -178,6 +187,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             else if (num == 13)
@@ -187,6 +197,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
 
@@ -198,6 +209,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
 
@@ -295,6 +307,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -303,6 +316,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -312,6 +326,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -321,6 +336,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -330,6 +346,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -339,6 +356,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -348,6 +366,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -357,6 +376,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -366,6 +386,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -375,6 +396,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 13)
             {
@@ -384,6 +406,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 14)
             {
@@ -393,6 +416,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 15)
             {
@@ -402,6 +426,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 16)
             {
@@ -411,6 +436,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
             else if (num == 17)
@@ -421,6 +447,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 18)
             {
@@ -430,6 +457,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
 
 
@@ -512,6 +540,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 4)
             {
@@ -520,6 +549,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(enemy1, position1.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2f, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), position1.rotation);
                 i++;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -529,6 +559,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -538,6 +569,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 7)
             {
@@ -547,6 +579,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -556,6 +589,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 9)
             {
@@ -565,6 +599,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -574,6 +609,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -583,6 +619,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 12)
             {
@@ -592,6 +629,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
             else if (num == 13)
@@ -602,6 +640,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 14)
             {
@@ -611,6 +650,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 i++;
 
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
 
             }
             // This appends 1..14, the set Wave1 draws. Nothing clears leftovers, so the pool grows

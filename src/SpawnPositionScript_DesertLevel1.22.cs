@@ -46,7 +46,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 yield return new WaitForSeconds(4);
                 // enemyCounter rises only after the wait, so it lags the spawn by four seconds. If
                 // the coroutine is stopped during that wait, this enemy is never counted. In this
-                // wave only slots 1 and 2 add to it.
+                // wave every slot adds to it.
                 enemyCounter++;
             }
 
@@ -73,6 +73,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 4)
@@ -84,6 +85,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -94,6 +96,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -104,6 +107,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 7)
@@ -115,6 +119,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 
@@ -127,6 +132,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 9)
@@ -138,6 +144,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 10)
@@ -149,6 +156,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -159,6 +167,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 12)
@@ -170,6 +179,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 13)
@@ -181,6 +191,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 14)
@@ -192,6 +203,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             
@@ -205,6 +217,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             
@@ -217,6 +230,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             
@@ -280,7 +294,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
-                // The count lands after the wait, and only slots 1 and 2 add to it in this wave.
+                // The count lands after the wait, and every slot adds to it in this wave.
                 enemyCounter++;
             }
 
@@ -306,6 +320,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 
@@ -318,6 +333,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -328,6 +344,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 6)
             {
@@ -338,6 +355,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 7)
@@ -349,6 +367,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 
@@ -361,6 +380,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 9)
@@ -372,6 +392,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 10)
@@ -383,6 +404,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
             else if (num == 11)
             {
@@ -393,6 +415,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 12)
@@ -404,6 +427,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
             else if (num == 13)
@@ -415,6 +439,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 
@@ -482,8 +507,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
-                // The count lands four seconds after the spawn. Every slot except 3 adds to it, so
-                // a full wave adds 6 when slot 3 is drawn and 7 otherwise.
+                // The count lands four seconds after the spawn. Every slot adds to it, so
+                // a full wave adds 7.
                 enemyCounter++;
             }
 
@@ -509,6 +534,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 
@@ -616,7 +642,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
-                // The count lands after the wait. Every slot except 3 adds to it in this wave.
+                // The count lands after the wait. Every slot adds to it in this wave.
                 enemyCounter++;
             }
 
@@ -642,6 +668,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 Instantiate(objects, positions.position - new Vector3(Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i++;
                 yield return new WaitForSeconds(4);
+                enemyCounter++;
             }
 
 

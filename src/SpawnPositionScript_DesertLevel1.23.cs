@@ -69,6 +69,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 4)
 			{
@@ -80,6 +81,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 5)
 			{
@@ -91,6 +93,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 6)
 			{
@@ -102,6 +105,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				
 			}
 			
@@ -183,6 +187,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 4)
 			{
@@ -194,6 +199,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 5)
 			{
@@ -205,6 +211,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 6)
 			{
@@ -216,6 +223,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				
 			}
 			else if(num == 7)
@@ -228,6 +236,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 8)
 			{
@@ -239,6 +248,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			
 			if(i > 7)
@@ -310,6 +320,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 					i++;
 					
 					yield return new WaitForSeconds (4);
+					enemyCounter++;
 				}
 				else if(num == 4)
 				{
@@ -440,6 +451,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if(num == 4)
 			{
@@ -741,6 +753,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				i++;
 				
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				
 			}
 			else if(num == 7)

@@ -41,10 +41,10 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 			yield return new WaitForSeconds (4f);
 			enemyCounter++;
 				} else if (num == 3) {
-				// Slot 3 spawns an enemy without adding to enemyCounter.
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 4) { 
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[0].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
 			i++;
@@ -108,8 +108,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 //==========Wave 4==========
 	private IEnumerator SpawnZombies_Level4_Wave3(int wave)
 	{
-		// Spawns fourteen enemies across four spawn points using numbers 1 to 14. Only slots 1 and
-		// 2 add to enemyCounter.
+		// Spawns fourteen enemies across four spawn points using numbers 1 to 14. Every slot adds
+		// to enemyCounter.
 		spawnNum_WalkZombie = 14;
 		isSpawning = true;
 		int i = 0;
@@ -133,50 +133,62 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 4) { 
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[3].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 5) {
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[0].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 6) {
 				Instantiate (enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[1].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 7) {
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 8) {
 				Instantiate (enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[3].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 9) {
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 10) {
 				Instantiate (enemyPrefabs_ShortRange[2], spawnPoints_ShortRange[3].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 11) {
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[1].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[1].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 12) {
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[0].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 13) {
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 14) {
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[3].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[3].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 			}
 			// Only 1 and 2 go back into the pool here, so what the next wave can draw depends on
 			// what this and earlier waves left behind.
@@ -198,7 +210,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 //==========Wave 1==========
 	private IEnumerator SpawnZombies_Level5_Wave1(int wave)
 	{
-		// Spawns seven enemies from numbers 1 to 7, then puts 1 to 9 back. Every slot except 3
+		// Spawns seven enemies from numbers 1 to 7, then puts 1 to 9 back. Every slot
 		// adds to enemyCounter.
 		spawnNum_WalkZombie = 7;
 		isSpawning = true;
@@ -220,6 +232,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} if (num == 4) { 
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[0].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
 			i++;
@@ -266,7 +279,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 	private IEnumerator SpawnZombies_Level5_Wave2(int wave)
 	{
 		// Matches Level 4 Wave 2 slot for slot: nine spawns, the same prefab and point per number,
-		// slot 3 uncounted, and 1 to 14 refilled at the end.
+		// every slot counted, and 1 to 14 refilled at the end.
 		spawnNum_WalkZombie = 9;
 		isSpawning = true;
 		int i = 0;
@@ -289,6 +302,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 				Instantiate (enemyPrefabs_ShortRange[0], spawnPoints_ShortRange[2].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[2].rotation);
 			i++;
 			yield return new WaitForSeconds (4f);
+			enemyCounter++;
 				} else if (num == 4) { 
 				Instantiate (enemyPrefabs_ShortRange[1], spawnPoints_ShortRange[0].position - new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), spawnPoints_ShortRange[0].rotation);
 			i++;

@@ -44,7 +44,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 // The wait comes after the spawn, so the first enemy appears at once. The wave
                 // spans 14 × 4 = 56 seconds before isSpawning clears.
                 yield return new WaitForSeconds(4f);
-                // In this wave enemyCounter moves only for slots 1 and 2, and only after the wait.
+                // In this wave enemyCounter moves for every slot, and only after the wait.
                 enemyCounter++;
             }
             else if (num == 2)
@@ -67,6 +67,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if(num==4)
             {
@@ -77,6 +78,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -87,6 +89,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 6)
             {
@@ -97,6 +100,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 7)
             {
@@ -107,6 +111,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -117,6 +122,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             } else if(num==9)
             {
                 GameObject objects = enemyPrefabs_ShortRange[0];
@@ -126,6 +132,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -138,6 +145,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 11)
             {
@@ -148,6 +156,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 12)
             {
@@ -158,6 +167,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 13)
             {
@@ -168,6 +178,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 14)
             {
@@ -178,6 +189,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             // This is true only on the pass that made the 14th spawn, after its wait. The refill
             // comes before isSpawning clears, so anything checking the flag sees the list already
@@ -258,8 +270,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax),
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
-                // Slot 3 is the only slot here that leaves enemyCounter unchanged.
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if(num==4)
             {
@@ -374,8 +386,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                     new Vector3(UnityEngine.Random.Range(spawnXOffsetMin, spawnXOffsetMax),
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
-                // Slot 3 leaves enemyCounter unchanged, unlike the other eight slots.
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if(num==4)
             {
@@ -473,7 +485,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
     IEnumerator SpawnZombies_Level6_Wave3(int wave)
     {
         // Uses the same slot table, counts and refill as SpawnZombies_Level5_Wave3. That means
-        // fourteen spawns over 56 seconds, with enemyCounter moving only for slots 1 and 2.
+        // fourteen spawns over 56 seconds, with enemyCounter moving for every slot.
         spawnNum_WalkZombie = 14;
         isSpawning = true;
         int i = 0;
@@ -515,6 +527,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if(num==4)
             {
@@ -525,6 +538,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 5)
             {
@@ -535,6 +549,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 6)
             {
@@ -545,6 +560,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 7)
             {
@@ -555,6 +571,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 8)
             {
@@ -565,6 +582,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             } else if(num==9)
             {
                 GameObject objects = enemyPrefabs_ShortRange[0];
@@ -574,6 +592,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             else if (num == 10)
             {
@@ -584,6 +603,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 11)
             {
@@ -594,6 +614,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 12)
             {
@@ -604,6 +625,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 13)
             {
@@ -614,6 +636,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
              else if (num == 14)
             {
@@ -624,6 +647,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                         -2, UnityEngine.Random.Range(spawnZOffsetMin, spawnZOffsetMax)), positions.rotation);
                 i = i + 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter++;
             }
             // As in SpawnZombies_Level5_Wave3, the refill lands before isSpawning clears, and Add
             // appends to whatever is still in the list.

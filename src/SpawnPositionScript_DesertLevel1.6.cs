@@ -84,9 +84,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 
                 ++i;
                 
-                // No enemyCounter increment in this branch, so an enemy from slot 3 is not
-                // counted.
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 4)
@@ -213,7 +212,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
     /// <summary>
     /// Spawns fourteen enemies from slots 1 to 14, one every four seconds. It uses three prefabs
     /// and four spawn points, index 0 to 3, so the short-range spawn point list needs at least four
-    /// entries. Only slots 1 and 2 raise enemyCounter.
+    /// entries. Every slot raises enemyCounter.
     /// </summary>
     IEnumerator SpawnZombies_Level8_Wave3(int wave)
     {
@@ -270,6 +269,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 4)
@@ -285,6 +285,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                
             }
             else if (num == 5)
@@ -299,6 +300,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 6)
@@ -313,6 +315,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 7)
@@ -327,6 +330,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 8)
@@ -341,6 +345,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 9)
@@ -355,6 +360,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 10)
@@ -369,6 +375,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                
             }
             else if (num == 11)
@@ -383,6 +390,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                
             }
             else if (num == 12)
@@ -397,6 +405,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 13)
@@ -411,6 +420,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
             else if (num == 14)
@@ -425,6 +435,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
                 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
                 
             }
 
@@ -464,8 +475,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 
     /// <summary>
     /// Spawns seven enemies from slots 1 to 7, one every four seconds. It uses two prefabs, index 0
-    /// and 1, and three spawn points. Every slot except 3 raises enemyCounter, so a full wave adds
-    /// six.
+    /// and 1, and three spawn points. Every slot raises enemyCounter, so a full wave adds
+    /// seven.
     /// </summary>
     IEnumerator SpawnZombies_Level13_Wave1(int wave)
     {
@@ -520,6 +531,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 
                 ++i;
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
 
             }
             else if (num == 4)
@@ -606,7 +618,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 
     /// <summary>
     /// Same slot table, counts and timing as SpawnZombies_Level8_Wave2. Nine enemies over about 36
-    /// seconds, and slot 3 is the only one not counted.
+    /// seconds, and every slot is counted.
     /// </summary>
     IEnumerator SpawnZombies_Level13_Wave2(int wave)
     {
@@ -665,6 +677,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
 
             }
             else if (num == 4)
@@ -784,8 +797,8 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
 
     /// <summary>
     /// Spawns six enemies from slots 1 to 6, one every four seconds, for about 6 × 4 = 24 seconds.
-    /// It uses prefab index 3, so the short-range prefab list needs at least four entries. Only
-    /// slots 1 and 2 raise enemyCounter.
+    /// It uses prefab index 3, so the short-range prefab list needs at least four entries. Every
+    /// slot raises enemyCounter.
     /// </summary>
     IEnumerator SpawnZombies_Level13_Wave3(int wave)
     {
@@ -845,6 +858,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
 
             }
             else if (num == 4)
@@ -859,6 +873,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
 
             }
             else if (num == 5)
@@ -873,6 +888,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
 
             }
             else if (num == 6)
@@ -887,6 +903,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour {
                 ++i;
 
                 yield return new WaitForSeconds(4.0f);
+                ++enemyCounter;
 
             }
 

@@ -74,6 +74,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 4)
             {
@@ -84,6 +85,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 5)
             {
@@ -94,6 +96,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 6)
             {
@@ -104,6 +107,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 7)
             {
@@ -114,6 +118,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
 
             }
             else if (num == 8)
@@ -125,6 +130,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                  positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
 
             }
             // This is true only on the final pass, when i has reached 8, so the refill runs once,
@@ -188,6 +194,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 4)
             {
@@ -301,6 +308,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 4)
             {
@@ -441,6 +449,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 4)
             {
@@ -451,6 +460,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 5)
             {
@@ -461,6 +471,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
 
             }
             else if (num == 6)
@@ -472,6 +483,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 7)
             {
@@ -482,6 +494,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
 
             }
             else if (num == 8)
@@ -493,6 +506,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 9)
             {
@@ -503,6 +517,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 10)
             {
@@ -513,6 +528,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 11)
             {
@@ -523,6 +539,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 12)
             {
@@ -533,6 +550,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             else if (num == 13)
             {
@@ -543,6 +561,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
 
             }
             else if (num == 14)
@@ -554,6 +573,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
                 positions.rotation);
                 i += 1;
                 yield return new WaitForSeconds(4f);
+                enemyCounter += 1;
             }
             // This runs once, when i reaches 14. It refills 1 to 14 for the next wave that draws
             // from the pool.

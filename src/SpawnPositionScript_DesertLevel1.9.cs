@@ -68,6 +68,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 4)
 				{
@@ -76,6 +77,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 5)
 				{
@@ -84,6 +86,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 6)
 				{
@@ -92,6 +95,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}	
 			else if (num == 7)
 				{
@@ -100,6 +104,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 8)
 				{
@@ -108,6 +113,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 9)
 				{
@@ -116,6 +122,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 10)
 				{
@@ -124,6 +131,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 11)
 				{
@@ -132,6 +140,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 12)
 				{
@@ -140,6 +149,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 13)
 				{
@@ -148,6 +158,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			else if (num == 14)
 				{
@@ -156,6 +167,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 				}
 			// This runs once, after the last spawn and its wait, and refills slots 1 to 18 for
 			// wave 2, which handles up to 18. The values are added to whatever is left in the
@@ -234,6 +246,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 4)
 			{
@@ -242,6 +255,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 5)
 			{
@@ -250,6 +264,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 6)
 			{
@@ -258,6 +273,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}	
 			else if (num == 7)
 			{
@@ -266,6 +282,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 8)
 			{
@@ -274,6 +291,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 9)
 			{
@@ -282,6 +300,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 10)
 			{
@@ -290,6 +309,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 11)
 			{
@@ -298,6 +318,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 12)
 			{
@@ -306,6 +327,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 13)
 			{
@@ -314,6 +336,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 14)
 			{
@@ -322,6 +345,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 15)
 			{
@@ -330,6 +354,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 16)
 			{
@@ -338,6 +363,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 17)
 			{
@@ -346,6 +372,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 18)
 			{
@@ -354,6 +381,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			// Refills slots 1 to 12 after the last spawn, matching the 12 slots wave 3 handles.
 			if (i > 17) 
@@ -425,6 +453,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 4)
 			{
@@ -433,6 +462,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 5)
 			{
@@ -441,6 +471,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 6)
 			{
@@ -450,6 +481,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}	
 			else if (num == 7)
 			{
@@ -458,6 +490,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 8)
 			{
@@ -466,6 +499,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 9)
 			{
@@ -474,6 +508,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 10)
 			{
@@ -482,6 +517,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 11)
 			{
@@ -490,6 +526,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 			else if (num == 12)
 			{
@@ -498,6 +535,7 @@ public partial class SpawnPositionScript_DesertLevel1 : MonoBehaviour
 				Instantiate (objectToBeSpawned, spawnPos.position - new Vector3 (UnityEngine.Random.Range (spawnXOffsetMin, spawnXOffsetMax), -2, UnityEngine.Random.Range (spawnZOffsetMin, spawnZOffsetMax)), spawnPos.rotation);
 				i++;
 				yield return new WaitForSeconds (4);
+				enemyCounter++;
 			}
 
 
