@@ -57,7 +57,8 @@ public partial class CameraDrag : MonoBehaviour
     {
         Check_Level_Status();
         RESETVALUVES();
-        // The result screens stop time and their MAP buttons load the map without restarting it.
+        // A level left while its time was stopped (InGameGuiScript's ReStart during a pause) would
+        // load the map stopped too.
         Time.timeScale = 1f;
         // The store's first visit creates its cards, and the credits start below the screen.
         StoreGuns_SelectOnly_Once = true;
