@@ -320,7 +320,7 @@ public class GunScript : MonoBehaviour {
 							0f, 0f, 0f//
 							)//
 							);
-							GameObject nade = Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation) as GameObject;
+							Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation);
 							
 							GameObject smoke = Instantiate(MuzzleFireSniper, muzzlepoint.position,muzzlepoint.rotation) as GameObject;
 							Destroy(smoke,1f);
@@ -418,7 +418,7 @@ public class GunScript : MonoBehaviour {
 						0f, 0f, 0f//
 						)//
 						);
-						GameObject nade = Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation) as GameObject;
+						Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation);
 						GameObject smoke = Instantiate(MuzzleFireSniper, muzzlepoint.position,muzzlepoint.rotation) as GameObject;
 						Destroy(smoke,1f);
 					}
@@ -468,7 +468,7 @@ public class GunScript : MonoBehaviour {
 					0f, 0f, 0f//
 					)//
 					);
-					GameObject nade = Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation) as GameObject;
+					Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation);
 					GameObject smoke = Instantiate(MuzzleFireSniper, muzzlepoint.position,muzzlepoint.rotation) as GameObject;
 					Destroy(smoke,1f);
 				}
@@ -530,7 +530,7 @@ public class GunScript : MonoBehaviour {
 					0f, 0f, 0f//
 					)//
 					);
-					GameObject nade = Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation) as GameObject;
+					Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation);
 					GameObject smoke = Instantiate(MuzzleFireSniper, muzzlepoint.position,muzzlepoint.rotation) as GameObject;
 					Destroy(smoke,1f);
 				}
@@ -562,7 +562,7 @@ public class GunScript : MonoBehaviour {
 					0f, 0f, 0f//
 					)//
 					);
-					GameObject nade = Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation) as GameObject;
+					Instantiate(Bullets, point,NormalCamera.gameObject.transform.rotation);
 					GameObject smoke = Instantiate(MuzzleFireSniper, muzzlepoint.position,muzzlepoint.rotation) as GameObject;
 					Destroy(smoke,1f);
 				}
