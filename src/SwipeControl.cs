@@ -129,7 +129,7 @@ public class SwipeControl : MonoBehaviour {
 		
 		// smoothValue takes the old currentValue before startValue replaces it, so SmoothDamp
 		// glides from there to startValue.
-		smoothValue = float.Parse(SwipeControl.currentValue.ToString());
+		smoothValue = SwipeControl.currentValue;
 		
 		
 		currentValue = startValue;
