@@ -129,7 +129,7 @@ public class SwipeControl : MonoBehaviour {
 		
 		// smoothValue takes the old currentValue before startValue replaces it, so SmoothDamp
 		// glides from there to startValue.
-		smoothValue = float.Parse(SwipeControl.currentValue.ToString());
+		smoothValue = SwipeControl.currentValue;
 		
 		
 		currentValue = startValue;
@@ -350,7 +350,6 @@ public class SwipeControl : MonoBehaviour {
 	/// </summary>
 	public void OnEnable(){
 		_instance = null;
-		startValue = 0;
 		currentValue = 0;
 		smoothValue = 0f;
 		controlEnabled = true;

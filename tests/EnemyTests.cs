@@ -15,7 +15,7 @@ public class EnemyTests : SceneTest
 		Host.Reset();
 		SpawnPositionScript_DesertLevel1.DesertScene_MissionCounter = mission;
 		SpawnPositionScript_DesertLevel1.enemyCounter = SpawnPositionScript_HelicopterLevel1.enemyCounter = 0;
-		New_AIScript.NumberZombieKilled = WeaponsScript.COINS_GAINED = WeaponsScript.XP_GAINED = 0;
+		New_AIScript.NumberZombieKilled = New_AIScript.BloodClaw_Counter = WeaponsScript.COINS_GAINED = WeaponsScript.XP_GAINED = 0;
 		VehicleScript.NumberOfTruckDestroy = 0;
 		WeaponsScript.health = 100f;
 		WeaponsScript.enumINGameObject = WeaponsScript.GameState_INGame_LastStand.INGameUI;
@@ -95,6 +95,15 @@ public class EnemyTests : SceneTest
 		Assert.Equal(2, spawner.waveNumber);
 	}
 
+	[Fact]
+	public void DesertWaveCountsEveryEnemyItSpawns()
+	{
+		SpawnPositionScript_DesertLevel1 spawner = Desert(17);
+		Host.Run(7 * 120 + 30);
+		Assert.Equal(7, SpawnPositionScript_DesertLevel1.enemyCounter);
+		Assert.Equal(1, spawner.waveNumber);
+	}
+
 	[Theory]
 	[InlineData(1, 10)]
 	[InlineData(10, 30)]
@@ -164,14 +173,46 @@ public class EnemyTests : SceneTest
 	}
 
 	[Fact]
-	public void CrawlerTurnsAroundOnceWhenItBumpsIntoSomething()
+	public void CrawlerTurnsAroundOnceWhenItBumpsIntoAnotherZombie()
 	{
 		Mission("DesertScene", 1);
 		GameObject crawler = Walker("Crawler", new Vector3(0, 0, 20), typeof(CrallingZombie_Rotation));
 		crawler.tag = "Zombie";
-		Marker("Other", "Untagged", new Vector3(0, 0, 20.5f));
+		GameObject wall = Marker("Wall", "Untagged", new Vector3(0, 0, 20.5f));
+		Host.Run(2);
+		Assert.Equal(0f, crawler.transform.eulerAngles.y, 1);
+		UnityEngine.Object.Destroy(wall);
+		Marker("Other", "Zombie", new Vector3(0, 0, 20.5f));
 		Host.Run(2);
 		Assert.Equal(180f, crawler.transform.eulerAngles.y, 1);
+	}
+
+	[Fact]
+	public void ShotgunHurtsTheBullAtShortRange()
+	{
+		Mission("DesertScene", 7);
+		PlayerPrefs.SetInt("WhichGunSelected", 2);
+		GameObject bull = Enemy(typeof(Bull_AIScript), "Untagged", new Vector3(0, 0, 4), typeof(Hit_BodyBull), hitName: "pCube1");
+		Host.Run(2);
+		Assert.Equal(110, bull.GetComponent<Bull_AIScript>().hp);
+		Shoot();
+		Host.Run(3);
+		Assert.Equal(-70, bull.GetComponent<Bull_AIScript>().hp);
+	}
+
+	[Fact]
+	public void EachLegShotOnTheLadyZombieCostsOneHit()
+	{
+		Mission("DesertScene", 30);
+		PlayerPrefs.SetInt("WhichGunSelected", 1);
+		LadyZombie_AIScript lady = Enemy(typeof(LadyZombie_AIScript), "LadyZombieLegs", new Vector3(0, 0, 4)).GetComponent<LadyZombie_AIScript>();
+		Host.Run(2);
+		int hp = lady.hp;
+		Shoot();
+		Host.Run(5);
+		Shoot(); // while the first hit's clip plays
+		Host.Run(10);
+		Assert.Equal(hp - 44, lady.hp);
 	}
 
 	[Fact]
@@ -245,6 +286,28 @@ public class EnemyTests : SceneTest
 		Host.Run(2);
 		Assert.True(enemy == null);
 		WeaponsScript.StopFlag = false;
+	}
+
+	[Theory]
+	[InlineData(typeof(SlowZombie1Script))]
+	[InlineData(typeof(FastZombie1Script))]
+	[InlineData(typeof(CreepingPowerupScript))]
+	[InlineData(typeof(CrollingPowerupScript))]
+	[InlineData(typeof(Dog_PowerUpScript))]
+	[InlineData(typeof(Male_ZombiePowerUpScript))]
+	public void EachTenSecondFreezeRestartsTheAnimationOnceAtItsEnd(Type script)
+	{
+		Mission("DesertScene", 1);
+		GameObject enemy = Host.Create("Enemy", script, typeof(Animation), typeof(NavMeshAgent), typeof(BoxCollider));
+		enemy.animation.clip = enemy.animation.GetClip("Walk");
+		for (int freeze = 1; freeze <= 2; freeze++)
+		{
+			WeaponsScript.StopFlag = true;
+			Host.Run(300);
+			WeaponsScript.StopFlag = false;
+			Host.Run(20);
+			Assert.Equal(freeze, Count("animation Enemy: Walk"));
+		}
 	}
 
 	[Fact]

@@ -10,8 +10,8 @@ public class HighwayTests : SceneTest
 	/// <summary>The highway scene of Play/highway.args (without its GUI and road shots): the player
 	/// (tag Player) with the gun target the runners chase (tag TargetGun), range markers at 8 and 16,
 	/// four spawn points 4 ahead, and the enemy prefabs, each a root with its script and a hit
-	/// collider child for the bullets; with the dog, bull and shooting truck the E4, E5 and E8
-	/// commands add.</summary>
+	/// collider child for the bullets; with the dog, bull and shooting truck that the
+	/// README's commands add.</summary>
 	static void Rig(bool gunTarget = true)
 	{
 		Host.Create("Player", typeof(BoxCollider)).tag = "Player";
@@ -136,7 +136,7 @@ public class HighwayTests : SceneTest
 		Host.FrameStep = 1f / 30f;
 	}
 
-	// ---- S3 waves and S4 objectives ----
+	// ---- waves and objectives ----
 
 	[Theory]
 	[InlineData(typeof(SpawnPositionScript), 3)]
@@ -174,6 +174,39 @@ public class HighwayTests : SceneTest
 		Assert.Equal(2, Wave(spawner));
 	}
 
+	[Theory]
+	[InlineData(typeof(SpawnPositionScript), 2)]
+	[InlineData(typeof(SpawnPositionScriptLevel2), 0)]
+	[InlineData(typeof(SpawnPositionScriptLevel3), 0)]
+	public void FieldClearedDuringAWavesPausesDoesNotStartTheNextWave(Type type, int wavesDone)
+	{
+		Rig();
+		MonoBehaviour spawner = Spawner(type, "Fast");
+		type.GetField("waveNumber").SetValue(spawner, wavesDone);
+		Host.FrameStep = 0.5f;
+		Host.RunUntil(() =>
+		{
+			foreach (string name in new[] { "Fast(Clone)", "Truck(Clone)" })
+				if (GameObject.Find(name) != null) UnityEngine.Object.Destroy(GameObject.Find(name));
+			return false;
+		}, 12);
+		Assert.Equal(wavesDone + 1, Wave(spawner));
+		Assert.Null(Host.LevelRequested);
+	}
+
+	[Fact]
+	public void Level3Wave4SpawnsAllEightFromAThreeIdPool()
+	{
+		Rig();
+		MonoBehaviour spawner = Spawner(typeof(SpawnPositionScriptLevel3), "Fast");
+		typeof(SpawnPositionScriptLevel3).GetField("waveNumber").SetValue(spawner, 3);
+		Host.FrameStep = 0.5f;
+		Host.Run(100);
+		Assert.Equal(4, Wave(spawner));
+		Assert.DoesNotContain(Host.Lines, l => l.Contains("] error: "));
+		Assert.Equal(8, Host.Lines.FindAll(l => l.EndsWith("created Fast(Clone)")).Count);
+	}
+
 	[Fact]
 	public void Highway3Scene2RunsElevenWavesThenHolds()
 	{
@@ -209,7 +242,7 @@ public class HighwayTests : SceneTest
 		Assert.Equal(achieved, type == typeof(SpawnPositionScriptLevel2) ? WeaponsScript.S2_ObjectFlagPlayerHealth : SpawnPositionScriptLevel3.S3_ObjectGameTimer);
 	}
 
-	// ---- E6 runners and fast zombies ----
+	// ---- runners and fast zombies ----
 
 	[Fact]
 	public void RunnerChasesBitesForTwentyFiveAndEndsTheGameAtZero()
@@ -271,7 +304,7 @@ public class HighwayTests : SceneTest
 		Assert.InRange(Time.time, 2.9f, 3.3f);
 	}
 
-	// ---- E4 dog ----
+	// ---- dog ----
 
 	[Fact]
 	public void DogShotDiesAndCountsInTheSharedKillCounter()
@@ -298,7 +331,7 @@ public class HighwayTests : SceneTest
 		Assert.Equal("GameOver", Host.LevelRequested);
 	}
 
-	// ---- E5 bull ----
+	// ---- bull ----
 
 	[Fact]
 	public void BullDiesOnTheSecondHurtGoesAndCountsAKill()
@@ -318,6 +351,21 @@ public class HighwayTests : SceneTest
 	}
 
 	[Fact]
+	public void BullKilledWhileItsRunAndAttackArePendingNeitherRunsNorAttacks()
+	{
+		Rig();
+		GameObject bull = Spawn("Bull", 3);
+		Host.Run(40); // touching the player since frame 20: an attack is pending
+		Shoot(1.5f, bull);
+		Host.Run(3);
+		Shoot(1.5f, bull);
+		Host.Run(3);
+		Assert.Equal(-40, bull.GetComponent<BullScript>().hp);
+		Assert.True(Host.RunUntil(() => bull == null, 90));
+		Assert.DoesNotContain(Host.Lines, l => l.EndsWith("Bull(Clone): Run_Animation") || l.EndsWith("Bull(Clone): Attack_Animtion"));
+	}
+
+	[Fact]
 	public void BullAttackTakesFifteenHealthAndEndsTheGameAtZero()
 	{
 		WeaponsScript.health = 20f;
@@ -330,7 +378,7 @@ public class HighwayTests : SceneTest
 		Assert.Equal("GameOver", Host.LevelRequested);
 	}
 
-	// ---- E8 shooting truck ----
+	// ---- shooting truck ----
 
 	[Fact]
 	public void ShootingTruckEntersThenShootsOneHealthAShotUntilGameOver()
@@ -344,8 +392,10 @@ public class HighwayTests : SceneTest
 		Assert.InRange(Time.time, 6f, 6.2f);
 		Assert.Equal(2f, WeaponsScript.health);
 		Assert.True(Printed("created Explosion(Clone)"));
-		Host.Run(3);
-		Assert.Equal("GameOver", Host.LevelRequested);
+		Host.Run(30);
+		Assert.Equal(2f, WeaponsScript.health);
+		Assert.True(Host.RunUntil(() => Host.LevelRequested == "GameOver", 200));
+		Assert.InRange(Time.time, 9f, 9.3f);
 		Assert.Contains(Host.Draws, d => d.Image == "lightBlood");
 	}
 }
