@@ -60,8 +60,6 @@ public class EnemyTests : SceneTest
 	/// <summary>A bullet from the player along +z (what a gun fires).</summary>
 	static void Shoot(float x = 0) { Host.Create("Bullet", typeof(AS_Bullet)).transform.position = new Vector3(x, 0, 1.6f); }
 
-	static int Count(string text) { return Host.Lines.Count(l => l.EndsWith(text)); }
-
 	/// <summary>The desert spawner of a mission: five spawn points 10 apart at z 40, six slow-zombie prefabs, x offset 1.</summary>
 	static SpawnPositionScript_DesertLevel1 Desert(int mission)
 	{

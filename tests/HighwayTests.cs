@@ -100,7 +100,7 @@ public class HighwayTests : SceneTest
 		GameObject blasted = null;
 		Host.RunUntil(() =>
 		{
-			int n = Host.Lines.FindAll(l => l.EndsWith("created Fast(Clone)")).Count;
+			int n = Count("created Fast(Clone)");
 			if (n != made) { made = n; lastMade = Time.time; }
 			GameObject truck = GameObject.Find("Truck(Clone)");
 			if (truck != null && truckWave == 0) truckWave = Wave(spawner);
@@ -204,7 +204,7 @@ public class HighwayTests : SceneTest
 		Host.Run(100);
 		Assert.Equal(4, Wave(spawner));
 		Assert.DoesNotContain(Host.Lines, l => l.Contains("] error: "));
-		Assert.Equal(8, Host.Lines.FindAll(l => l.EndsWith("created Fast(Clone)")).Count);
+		Assert.Equal(8, Count("created Fast(Clone)"));
 	}
 
 	[Fact]

@@ -35,4 +35,7 @@ public abstract class SceneTest : IDisposable
 	}
 
 	protected static bool Printed(string text) { return Host.Lines.Any(l => l.Contains(text)); }
+
+	/// <summary>How many output lines end with the text.</summary>
+	protected static int Count(string text) { return Host.Lines.Count(l => l.EndsWith(text)); }
 }
