@@ -113,8 +113,8 @@ public class VehicleScript: MonoBehaviour {
 		// Body hp starts at 500. Gun 4 (510) destroys the truck in one hit. Gun 1 at short range
 		// (150) needs four hits: 500, 350, 200, 50, then -100.
 		this.hp_truckbody = hp_truckbody - damage;
+		animation.Stop (TruckIdle.name);
 		if (this.hp_truckbody <=0) {
-			animation.Stop (TruckIdle.name);
 
 
 			// The death state is entered only if no clip is playing on this object's Animation at

@@ -222,15 +222,17 @@ public class EnemyTests : SceneTest
 		Assert.Equal(50f, WeaponsScript.health);
 	}
 
-	[Fact]
-	public void TruckDrivesInGoesBackToIdleAfterAHitAndBlowsUpWhenItsBodyIsGone()
+	[Theory]
+	[InlineData("Model")]
+	[InlineData("Truck")] // the idle clip plays on the truck's own Animation
+	public void TruckDrivesInGoesBackToIdleAfterAHitAndBlowsUpWhenItsBodyIsGone(string model)
 	{
 		Mission("DesertScene", 1);
 		Host.Create("Stop").transform.position = new Vector3(0, 0, 9);
 		GameObject truck = Enemy(typeof(VehicleScript), "Zombie", new Vector3(0, 0, 40), name: "Truck");
 		VehicleScript script = truck.GetComponent<VehicleScript>();
 		script.targetPosition1 = GameObject.Find("Stop").transform;
-		script.TruckObject = Host.Create("Truck/Model", typeof(Animation)).transform;
+		script.TruckObject = model == "Truck" ? truck.transform : Host.Create("Truck/Model", typeof(Animation)).transform;
 		script.Explosion = Host.CreatePrefab("Explosion");
 		PlayerPrefs.SetInt("WhichGunSelected", 1);
 		Host.Run(90);
@@ -238,7 +240,7 @@ public class EnemyTests : SceneTest
 		Shoot();
 		Host.Run(20);
 		Assert.Equal(400, script.hp_truckbody);
-		Assert.Equal(2, Count("animation Model: TruckIdle"));
+		Assert.Equal(2, Count("animation " + model + ": TruckIdle"));
 		Shoot(); // while the idle clip plays: still one hit
 		Host.Run(20);
 		Assert.Equal(300, script.hp_truckbody);
@@ -246,7 +248,7 @@ public class EnemyTests : SceneTest
 		PlayerPrefs.SetInt("WhichGunSelected", 4);
 		Shoot();
 		Host.Run(4);
-		Assert.True(Printed("animation Model: TruckBlastAnimation") && Printed("created Explosion(Clone)"));
+		Assert.True(Printed("animation " + model + ": TruckBlastAnimation") && Printed("created Explosion(Clone)"));
 		Assert.Equal(1, New_AIScript.NumberZombieKilled);
 		Host.Run(80);
 		Assert.True(truck == null);
