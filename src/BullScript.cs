@@ -126,6 +126,10 @@ public class BullScript : MonoBehaviour {
 	{
 				GetComponent<NavMeshAgent>().destination = transform.position;
 	}
+	else if(TargetPlayer != null)
+	{
+				GetComponent<NavMeshAgent>().destination = TargetPlayer.transform.position;
+	}
 		// Each clip plays once per request because its flag is cleared right after Play; later
 		// frames in the same state do nothing.
 		switch (state) {

@@ -62,8 +62,7 @@ public class New_AIScriptDog : MonoBehaviour {
 		isActiveTarget = true;
 		if( isActiveTarget && TargetPlayer != null )
 		{
-			// The destination is set once, to where the player is at start. Update only overrides
-			// it to hold position after death.
+			// Update keeps the destination on the player, and holds position after death.
 			GetComponent<NavMeshAgent>().destination = TargetPlayer.transform.position;
 		}
   }
@@ -285,6 +284,10 @@ public class New_AIScriptDog : MonoBehaviour {
 		{
 			GetComponent<NavMeshAgent>().destination = transform.position;
 			
+		}
+		else if(TargetPlayer != null)
+		{
+			GetComponent<NavMeshAgent>().destination = TargetPlayer.transform.position;
 		}
 		
 		switch (zombieState)

@@ -324,6 +324,8 @@ public class HighwayTests : SceneTest
 		Host.Create("Bar", typeof(HeathBarTarget));
 		New_AIScriptDog dog = Spawn("Dog", 1.2f).GetComponent<New_AIScriptDog>();
 		dog.HealthBar = 40;
+		Host.Run(1);
+		Host.FindAny("Player").transform.position = new Vector3(8, 0, 0); // the dog follows the player
 		Assert.True(Host.RunUntil(() => dog.HealthBar < 40, 200));
 		Assert.Equal(20, dog.HealthBar);
 		Assert.Contains(Host.Draws, d => d.Image == "BridgeTargetHealth" && d.Screen.width == 107);
@@ -372,6 +374,8 @@ public class HighwayTests : SceneTest
 		Rig();
 		Spawn("Bull", 3);
 		Host.FrameStep = 0.1f;
+		Host.Run(1);
+		Host.FindAny("Player").transform.position = new Vector3(8, 0, 0); // the bull follows the player
 		Assert.True(Host.RunUntil(() => WeaponsScript.health < 20f, 100));
 		Assert.Equal(5f, WeaponsScript.health);
 		Host.RunUntil(() => false, 100);
