@@ -38,16 +38,16 @@ public class EffectLocationTrigger : MonoBehaviour
 		}
         if (_parentTracker)
         {
-            // A positive duration uses the tracker's one-argument AddEmissionPoint; zero or
-            // negative values are passed through explicitly.
+            // A positive duration is passed to the tracker; without one (-1) the tracker's
+            // one-argument AddEmissionPoint uses its own duration.
             if (_trackDuration > 0f)
             {
                 // Only the first contact point of the collision is recorded.
-                _parentTracker.AddEmissionPoint(info.contacts[0].point);
+                _parentTracker.AddEmissionPoint(info.contacts[0].point, _trackDuration);
             }
             else
             {
-                _parentTracker.AddEmissionPoint(info.contacts[0].point, _trackDuration);
+                _parentTracker.AddEmissionPoint(info.contacts[0].point);
             }
         }
         if (_destroySelfOnCollision == true)

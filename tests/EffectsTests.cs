@@ -97,7 +97,7 @@ public class EffectsTests : SceneTest
 		rain._rainRadius = 2;
 		EffectTrackerBehaviour ground = Get<EffectTrackerBehaviour>("FireRain");
 		ground._lowLODEffects = ground._mediumLODEffects = ground._highLODEffects = Of<ParticleEmitter>("Flame");
-		ground._timeless = true;
+		ground._emissionDuration = 5;
 		ground._ambientAudioSource = Get<AudioSource>("FireRain");
 		Get<AudioSource>("FireRain").clip = Resources.Load<AudioClip>("embers");
 		EffectProjectileBehaviour fireball = Get<EffectProjectileBehaviour>("Fireball");
