@@ -84,19 +84,16 @@ public class Hit_Head : AS_BulletHiter {
 		InGameGuiScript.setGUIScale();
 		if (isHeadShot) {
 
-            // OnGUI runs several times a frame, and loopOnce keeps the tween from restarting while
-            // the banner shows.
+            // OnGUI runs several times a frame, and loopOnce keeps the tween and the timer that
+            // clears the banner 1.4 s later from restarting while the banner shows.
             if (!loopOnce)
             {
                 LeanTweenManager.SharedInstance.LeanTweens("FIRSTSCENE");
                 loopOnce = true;
+                StartCoroutine(WaitToNoMsg());
             }
             // Loads the texture from Resources on every call and draws it at a fixed 333×85 size.
             GUI.DrawTexture(new Rect(LeanTweenManager.SharedInstance.btnRect[0].x, LeanTweenManager.SharedInstance.btnRect[0].y, 333, 85), (Texture2D)Resources.Load("Textures/headshot"));
-
-			// A new timer starts on every OnGUI call while the flag is set. The first one to
-			// finish clears the banner about 1.4 s after it appeared.
-			StartCoroutine(WaitToNoMsg()); 
 
 		} 
 		else {

@@ -198,12 +198,20 @@ public class MissionTests : SceneTest
 	{
 		Rig();
 		Host.FindAny("Zombie/Head").transform.position = new Vector3(0, 0, 9);
+		Zombie("Zombie2", 30).transform.position = new Vector3(20, 0.5f, 30);
 		Fire();
 		Assert.Equal(1, Hit_Head.HeadShotCount);
 		Assert.Equal(1, AS_Bullet.S2_HeadShotObj_Count2);
 		Assert.True(Drawn("image=Textures/headshot"));
 		Host.Run(60);
 		Assert.False(Drawn("image=Textures/headshot"));
+		// A head shot on a second zombie, there through the first banner, shows the banner as long.
+		Host.FindAny("Zombie/Head").transform.position = new Vector3(50, 0, 9);
+		Host.FindAny("Zombie2/Head").transform.position = new Vector3(0, 0, 9);
+		Host.Create("Bullet", typeof(AS_Bullet)).transform.position = new Vector3(0, 0, 1.6f);
+		Host.Run(30);
+		Assert.Equal(2, Hit_Head.HeadShotCount);
+		Assert.True(Drawn("image=Textures/headshot"));
 	}
 
 	[Fact]
